@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using CapturasSSBase;
 using System.Data.SqlClient;
 namespace CapturasSS
 {

@@ -1,0 +1,4 @@
+namespace CapturasSS
+{
+    public enum TipoDeEncuesta { Ninguna, DeCalidad, DeSatisfaccion }
+}
