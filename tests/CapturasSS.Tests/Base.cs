@@ -21,6 +21,16 @@ namespace CapturasSS.Tests
         public static readonly string Cadena =
             ConfigurationManager.ConnectionStrings["CapturasSS.Properties.Settings.escolarConnectionString"].ConnectionString;
 
+        /// <summary>
+        /// Under the test runner mono's settings read the runner's own config, not App.config: the
+        /// program's setting gets the tests' connection string here.
+        /// </summary>
+        static Bd()
+        {
+            var ajustes = (ApplicationSettingsBase)typeof(FormPrincipal).Assembly.GetType("CapturasSS.Properties.Settings").GetProperty("Default").GetValue(null);
+            ajustes["escolarConnectionString"] = Cadena;
+        }
+
         /// <summary>Runs sql with the values as @p0, @p1 ... and returns its rows.</summary>
         public static DataTable Tabla(string sql, params object[] valores)
         {
@@ -50,6 +60,8 @@ namespace CapturasSS.Tests
         /// <summary>Caption and text of every MessageBox answered since the last Durante.</summary>
         public static readonly List<string> Mensajes = new List<string>();
 
+        static Ui() => Bd.Ejecuta("SELECT 1");
+
         /// <summary>
         /// Runs accion; the modal dialogs it opens are handed in order to manejadores. A dialog
         /// past the last handler is closed with its default answer.
@@ -57,7 +69,7 @@ namespace CapturasSS.Tests
         public static void Durante(Action accion, params Action<Form>[] manejadores)
         {
             Mensajes.Clear();
-            var atendidos = new HashSet<Form>();
+            var atendidos = new HashSet<Form>(Application.OpenForms.Cast<Form>());   // a dialog left open by a failed test is not answered again
             int siguiente = 0;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
