@@ -284,9 +284,8 @@ namespace CapturasSS
             ID_INSTITUCION = id_busca_institucion;
             ID_DEPARTAMENTO = id_busca_departamento;
             ID_PLAZA = id_busca_plaza;
-            // This field is reset here and not from the last constructor argument. The career
-            // filter in Load reads this field.
-            LISTA_CARRERAS_NO_ELEGIBLES = "";
+            // The career filter in Load reads this field: the department's other careers, "~"-separated.
+            LISTA_CARRERAS_NO_ELEGIBLES = lista_carreras_no_elegibles;
             InitializeComponent();
         }
 
