@@ -11,8 +11,8 @@ namespace CapturasSS
         private void dataGridViewINSTITUCIONES_SelectionChanged(object sender, EventArgs e)
         {
             // While institutions are loading, selection changes are ignored so the departments are
-            // not reloaded for each row being filled in.
-            if (!CARGANDO_INSTITUCIONES)
+            // not reloaded for each row being filled in; mono also raises it with no row selected (on dispose).
+            if (!CARGANDO_INSTITUCIONES && dataGridViewINSTITUCIONES.SelectedRows.Count > 0)
             {
                 textBoxTitularDependencia.Text = INSTITUCIONES.Rows[dataGridViewINSTITUCIONES.SelectedRows[0].Index]["TitularDependencia"].ToString();
                 textBoxCargoTitularDependencia.Text = INSTITUCIONES.Rows[dataGridViewINSTITUCIONES.SelectedRows[0].Index]["cargo_titular_dependencia"].ToString();
