@@ -20,7 +20,6 @@ runuser -u postgres -- "$PG/initdb" -D "$DB_DIR/pg" -U postgres -A trust -E UTF8
 runuser -u postgres -- "$PG/pg_ctl" -D "$DB_DIR/pg" -l "$DB_DIR/postgres.log" -w \
   -o "-c listen_addresses=127.0.0.1 -p $PG_PUERTO -k $DB_DIR/pg" start >/dev/null
 "$PG/psql" -h 127.0.0.1 -p "$PG_PUERTO" -U postgres -qc "CREATE DATABASE escolar"
-"$PG/psql" -h 127.0.0.1 -p "$PG_PUERTO" -U postgres -d escolar -qc "CREATE EXTENSION citext"
 dotnet build stubs/SqlServerStandIn -c Release -o "$DB_DIR/standin" -p:BaseIntermediateOutputPath="$DB_DIR/obj/" \
   -nologo -v q -clp:NoSummary >"$DB_DIR/build.log" || { cat "$DB_DIR/build.log"; exit 1; }
 nohup dotnet "$DB_DIR/standin/SqlServerStandIn.dll" "${archivos[@]}" >"$DB_DIR/standin.log" 2>&1 &

@@ -477,7 +477,7 @@ namespace CapturasSS
                         check.Checked = consulta.Rows[0][nomColumnaBD].ToString().ToLower().Contains(chekboxsABCD[j]);
                     }
                 }
-                this.textBox3.Text = configuraTextoParaBD(consulta.Rows[0]["explicacion"].ToString(), 2040);
+                this.textBox3.Text = consulta.Rows[0]["explicacion"].ToString();
             }
             else
             {

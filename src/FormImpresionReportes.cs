@@ -218,6 +218,8 @@ namespace CapturasSS
                 servicioSocialTerminacionTableAdapter.Connection.ConnectionString = CADENA_CONEXION;
                 solicitudServicioSocial2TableAdapter.Connection.ConnectionString = CADENA_CONEXION;
                 coordinadorServicioSocialTableAdapter.Connection.ConnectionString = CADENA_CONEXION;
+                encuestaCalidad_SSTableAdapter.Connection.ConnectionString = CADENA_CONEXION;
+                encuestaSatisfaccionTableAdapter.Connection.ConnectionString = CADENA_CONEXION;
         }
 
 
