@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -10,31 +9,15 @@ namespace BuscaAlumnoADetalle
     /// <summary>
     /// Búsqueda de un alumno por clave única o por nombre; al aceptar deja su clave en clave_obtenida ("" si no se eligió).
     /// </summary>
-    public class FormBuscaAlumnoADetalle : Form
+    public partial class FormBuscaAlumnoADetalle : Form
     {
         public string clave_obtenida = "";
         private string CADENA_CONEXION = "";
-        private TextBox textBoxBusca = new TextBox { Name = "textBoxBusca", Location = new Point(150, 10), Width = 360 };
-        private Button buttonBuscar = new Button { Name = "buttonBuscar", Text = "Buscar", Bounds = new Rectangle(520, 8, 110, 26) };
-        private Button buttonAceptar = new Button { Name = "buttonAceptar", Text = "Aceptar", Bounds = new Rectangle(400, 380, 110, 28) };
-        private Button buttonCancelar = new Button { Name = "buttonCancelar", Text = "Cancelar", Bounds = new Rectangle(520, 380, 110, 28) };
-        private DataGridView dataGridViewAlumnos = new DataGridView { Name = "dataGridViewAlumnos", Bounds = new Rectangle(10, 45, 620, 320), ReadOnly = true, AllowUserToAddRows = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
 
         public FormBuscaAlumnoADetalle(string cadena_conexion)
         {
+            InitializeComponent();
             CADENA_CONEXION = cadena_conexion;
-            Text = "Buscar alumno";
-            ClientSize = new Size(640, 420);
-            StartPosition = FormStartPosition.CenterParent;
-            Controls.Add(new Label { Text = "Clave única o nombre:", Location = new Point(10, 14), AutoSize = true });
-            Controls.AddRange(new Control[] { textBoxBusca, buttonBuscar, dataGridViewAlumnos, buttonAceptar, buttonCancelar });
-            AcceptButton = buttonBuscar;
-            CancelButton = buttonCancelar;
-            buttonBuscar.Click += buttonBuscar_Click;
-            buttonAceptar.Click += buttonAceptar_Click;
-            dataGridViewAlumnos.CellDoubleClick += buttonAceptar_Click;
-            buttonCancelar.Click += (s, e) => Close();
         }
 
         private void buttonBuscar_Click(object sender, EventArgs e)
@@ -58,6 +41,11 @@ namespace BuscaAlumnoADetalle
         {
             if (dataGridViewAlumnos.CurrentRow == null) return;
             clave_obtenida = dataGridViewAlumnos.CurrentRow.Cells[0].Value.ToString();
+            Close();
+        }
+
+        private void buttonCancelar_Click(object sender, EventArgs e)
+        {
             Close();
         }
     }

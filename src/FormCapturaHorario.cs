@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -11,16 +10,15 @@ namespace CapturasSS
     /// form and the printed report), e.g. "LUNES A VIERNES DE 08:00 A 14:00" or "LUNES, MIÉRCOLES DE 09:00 A 13:00".
     /// HORARIO_CAPTURADO stays "(nada)" unless the user accepts.
     /// </summary>
-    public class FormCapturaHorario : Form
+    public partial class FormCapturaHorario : Form
     {
         public string HORARIO_CAPTURADO = "(nada)";
         private CheckBox[] checkBoxDias;
-        private DateTimePicker dateTimePickerEntrada, dateTimePickerSalida;
-        private Button buttonAceptar, buttonCancelar;
 
         public FormCapturaHorario(string horarioActual)
         {
             InitializeComponent();
+            checkBoxDias = new CheckBox[] { checkBoxLunes, checkBoxMartes, checkBoxMiercoles, checkBoxJueves, checkBoxViernes, checkBoxSabado, checkBoxDomingo };
             // A text in this form's own shape checks its days (a range "X A Y" checks those between) and takes its two hours.
             int[] dias = Enumerable.Range(0, 7).Where(i => horarioActual.Contains(checkBoxDias[i].Text)).ToArray();
             bool rango = dias.Length == 2 && horarioActual.Contains(checkBoxDias[dias[0]].Text + " A " + checkBoxDias[dias[1]].Text);
@@ -50,21 +48,9 @@ namespace CapturasSS
             Close();
         }
 
-        private void InitializeComponent()
+        private void buttonCancelar_Click(object sender, EventArgs e)
         {
-            string[] nombres = { "LUNES", "MARTES", "MIÉRCOLES", "JUEVES", "VIERNES", "SÁBADO", "DOMINGO" };
-            checkBoxDias = nombres.Select((n, i) => new CheckBox { Text = n, Location = new Point(20 + (i % 4) * 110, 15 + (i / 4) * 28), Size = new Size(105, 24) }).ToArray();
-            DateTimePicker Hora(int x) => new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm", ShowUpDown = true, Value = DateTime.Today.AddHours(8), Location = new Point(x, 80), Size = new Size(70, 21) };
-            dateTimePickerEntrada = Hora(70); dateTimePickerSalida = Hora(200);
-            buttonAceptar = new Button { Text = "ACEPTAR", Location = new Point(120, 120), Size = new Size(100, 30) };
-            buttonCancelar = new Button { Text = "CANCELAR", Location = new Point(240, 120), Size = new Size(100, 30) };
-            buttonAceptar.Click += buttonAceptar_Click; buttonCancelar.Click += (s, e) => Close();
-            Controls.AddRange(checkBoxDias);
-            Controls.AddRange(new Control[] { new Label { Text = "DE", Location = new Point(20, 83), AutoSize = true }, dateTimePickerEntrada,
-                new Label { Text = "A", Location = new Point(160, 83), AutoSize = true }, dateTimePickerSalida, buttonAceptar, buttonCancelar });
-            AcceptButton = buttonAceptar; CancelButton = buttonCancelar;
-            ClientSize = new Size(460, 165); FormBorderStyle = FormBorderStyle.FixedDialog; MaximizeBox = false; MinimizeBox = false; ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent; Text = "HORARIO";
+            Close();
         }
     }
 }

@@ -13,27 +13,10 @@ namespace CapturasSS
     /// <summary>
     /// Ventana principal: abre cada formulario con la cadena de conexión de la configuración.
     /// </summary>
-    public class FormPrincipal : Form
+    public partial class FormPrincipal : Form
     {
         private string CADENA_CONEXION = Settings.Default.escolarConnectionString;
         private string GRUPO = ConfigurationManager.AppSettings["grupo"] ?? "";
-
-        private MenuStrip menuStripPrincipal;
-        private ToolStripMenuItem toolStripMenuItemCatalogo;
-        private ToolStripMenuItem toolStripMenuItemAlumnos;
-        private ToolStripMenuItem toolStripMenuItemReportes;
-        private ToolStripMenuItem toolStripMenuItemEncuestas;
-        public ToolStripMenuItem toolStripMenuItemInstituciones;
-        public ToolStripMenuItem toolStripMenuItemAlumnosConPlaza;
-        public ToolStripMenuItem toolStripMenuItemReportesSS;
-        public ToolStripMenuItem toolStripMenuItemReportesPP;
-        public ToolStripMenuItem toolStripMenuItemEncuestaCalidad;
-        public ToolStripMenuItem toolStripMenuItemEncuestaSatisfaccion;
-        public ToolStripMenuItem toolStripMenuItemBuscarAlumno;
-        public ToolStripMenuItem toolStripMenuItemReportesDelAlumno;
-        public ToolStripMenuItem toolStripMenuItemCapturarDocumentos;
-        public ToolStripMenuItem toolStripMenuItemElegirPlaza;
-        public Label labelAlumno;
 
         /// <summary>
         /// La plaza más reciente del alumno elegido (Alumnos_SS con su carrera), o null.
@@ -128,37 +111,6 @@ namespace CapturasSS
             // Seleccionar deja la plaza elegida en ID_PLAZA (0 si no se eligió) y las vigencias en VIG_INI / VIG_TER.
             forma.FormClosed += (s, a) => { if (forma.ID_PLAZA != 0) labelAlumno.Text = "Plaza elegida: " + forma.ID_PLAZA + ", vigencia " + forma.VIG_INI + " - " + forma.VIG_TER; };
             forma.Show();
-        }
-
-        private void InitializeComponent()
-        {
-            this.menuStripPrincipal = new MenuStrip();
-            this.toolStripMenuItemCatalogo = new ToolStripMenuItem("Catálogo");
-            this.toolStripMenuItemAlumnos = new ToolStripMenuItem("Alumnos");
-            this.toolStripMenuItemReportes = new ToolStripMenuItem("Reportes");
-            this.toolStripMenuItemEncuestas = new ToolStripMenuItem("Encuestas");
-            this.toolStripMenuItemInstituciones = new ToolStripMenuItem("Instituciones, departamentos y plazas", null, toolStripMenuItemInstituciones_Click);
-            this.toolStripMenuItemAlumnosConPlaza = new ToolStripMenuItem("Alumnos con plaza asignada", null, toolStripMenuItemAlumnosConPlaza_Click);
-            this.toolStripMenuItemReportesSS = new ToolStripMenuItem("Reportes de servicio social", null, toolStripMenuItemReportesSS_Click);
-            this.toolStripMenuItemReportesPP = new ToolStripMenuItem("Reportes de prácticas profesionales", null, toolStripMenuItemReportesPP_Click);
-            this.toolStripMenuItemEncuestaCalidad = new ToolStripMenuItem("Encuesta de calidad", null, toolStripMenuItemEncuestaCalidad_Click);
-            this.toolStripMenuItemEncuestaSatisfaccion = new ToolStripMenuItem("Encuesta de satisfacción", null, toolStripMenuItemEncuestaSatisfaccion_Click);
-            this.toolStripMenuItemCatalogo.DropDownItems.Add(this.toolStripMenuItemInstituciones);
-            this.toolStripMenuItemBuscarAlumno = new ToolStripMenuItem("Buscar alumno...", null, toolStripMenuItemBuscarAlumno_Click);
-            this.toolStripMenuItemReportesDelAlumno = new ToolStripMenuItem("Reportes del alumno", null, toolStripMenuItemReportesDelAlumno_Click) { Enabled = false };
-            this.toolStripMenuItemCapturarDocumentos = new ToolStripMenuItem("Capturar documentos", null, toolStripMenuItemCapturarDocumentos_Click) { Enabled = false };
-            this.toolStripMenuItemElegirPlaza = new ToolStripMenuItem("Elegir plaza", null, toolStripMenuItemElegirPlaza_Click) { Enabled = false };
-            this.labelAlumno = new Label { Dock = DockStyle.Bottom, Height = 40, Text = "Ningún alumno elegido." };
-            this.toolStripMenuItemAlumnos.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItemAlumnosConPlaza, new ToolStripSeparator(), this.toolStripMenuItemBuscarAlumno,
-                this.toolStripMenuItemReportesDelAlumno, this.toolStripMenuItemCapturarDocumentos, this.toolStripMenuItemElegirPlaza });
-            this.toolStripMenuItemReportes.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItemReportesSS, this.toolStripMenuItemReportesPP });
-            this.toolStripMenuItemEncuestas.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItemEncuestaCalidad, this.toolStripMenuItemEncuestaSatisfaccion });
-            this.menuStripPrincipal.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItemCatalogo, this.toolStripMenuItemAlumnos, this.toolStripMenuItemReportes, this.toolStripMenuItemEncuestas });
-            this.ClientSize = new System.Drawing.Size(640, 400);
-            this.Controls.Add(this.labelAlumno);
-            this.Controls.Add(this.menuStripPrincipal);
-            this.MainMenuStrip = this.menuStripPrincipal;
-            this.Text = "Captura de Servicio Social";
         }
     }
 }
