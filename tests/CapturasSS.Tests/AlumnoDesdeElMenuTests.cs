@@ -19,36 +19,19 @@ namespace CapturasSS.Tests
 
         static AlumnoDesdeElMenuTests()
         {
-            foreach (var t in new[] { "Alumnos", "AlumnosCarreras", "Alumnos_SS", "Alumnos_SS_DatosServicio", "Alumnos_SS_Encuesta", "Alumnos_SS_EncuestaSatisfaccion",
-                                      "Alumnos_SS_Beneficiados", "Alumnos_SS_Cronograma", "Alumnos_SS_Documentos" })
-                Bd.Ejecuta("DELETE FROM " + t + " WHERE clave_unica BETWEEN 9500001 AND 9500009");
-            foreach (var t in new[] { "[Ssocial.Plaza]", "[Ssocial.CoordAreaDepto]", "[Ssocial.Dependencia]", "[Ssocial.TipoInstitucion]" })
-                Bd.Ejecuta("DELETE FROM " + t + " WHERE Id_tipoInstitucion = 95");
-            Bd.Ejecuta("DELETE FROM Carreras WHERE clave_carrera = 'Z95'");
-            Bd.Ejecuta("INSERT INTO Carreras (clave_carrera, nombre, nombrecorto) VALUES ('Z95', 'LICENCIATURA NOVENTA Y CINCO', 'LIC. 95')");
-            Bd.Ejecuta("INSERT INTO [Ssocial.TipoInstitucion] (Id_tipoInstitucion, TipoInstitucion) VALUES (95, 'GOBIERNO 95')");
-            Bd.Ejecuta("INSERT INTO [Ssocial.Dependencia] (Id_tipoInstitucion, Id_Dependencia, NombreDependencia, TitularDependencia, Calle, Colonia) VALUES (95, 950001, 'INSTITUCION 95', 'TITULAR', 'CALLE 5', 'CENTRO')");
-            Bd.Ejecuta("INSERT INTO [Ssocial.CoordAreaDepto] (Id_tipoInstitucion, Id_Dependencia, Id_CoordAreaDepto, NombreCoordAreaDepto, TitularCoordAreaDepto) VALUES (95, 950001, 950001, 'DEPTO 95', 'JEFE 95')");
+            Datos.Carrera("Z95", "LICENCIATURA NOVENTA Y CINCO", "LIC. 95");
+            Datos.Tipo(95, "GOBIERNO 95");
+            Datos.Inst(95, 950001, "INSTITUCION 95");
+            Datos.Depto(95, 950001, 950001, "DEPTO 95", "JEFE 95");
             foreach (var (id, area, tipo, total) in new[] { (950001, "AREA ACTUAL", "S", 5), (950002, "AREA LIBRE", "S", 3), (950003, "AREA PP", "P", 1) })
-                Bd.Ejecuta("INSERT INTO [Ssocial.Plaza] (Id_tipoInstitucion, Id_Dependencia, Id_CoordAreaDepto, Id_Plaza, Clave_carrera_plaza, Area_Donde_Realiza_Servicio, AsesorPlaza, " +
-                           "DescripcionProyecto, Horario, Total_plazas, Estatus_Plaza, tipo_plan, tipo_plaza, Clave_Prioridad_Plaza) VALUES (95, 950001, 950001, @p0, 'Z95', @p1, 'ASESOR 95', " +
-                           "'PROYECTO 95', 'LUN-VIE', @p3, 1, '2013', @p2, 1)", id, area, tipo, total);
+                Datos.Plaza(95, 950001, 950001, id, "Z95", total, plan: "2013", tipo: tipo, asesor: "ASESOR 95", donde: area, horario: "LUN-VIE");
             foreach (var (clave, nombre, plaza) in new[] { (ANA, "ANA", 950001), (BETO, "BETO", 950002), (CARLA, "CARLA", 950001) })
             {
-                Bd.Ejecuta("INSERT INTO Alumnos (clave_unica, apellido_paterno, apellido_materno, nombre, fecha_nacimiento) VALUES (@p0, 'PRUEBA', 'INFO', @p1, '2001-05-03')", clave, nombre);
-                Bd.Ejecuta("INSERT INTO AlumnosCarreras (clave_unica, clave_carrera, clave_plan_estudios, generacion, Clave_area_especializacion, activo) VALUES (@p0, 'Z95', 2013, 2019, 1, 1)", clave);
-                Bd.Ejecuta("INSERT INTO Alumnos_SS (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, plaza, institucion, departamento, id_plaza, tipo_plaza, vigencia_inicio, " +
-                           "vigencia_termino, n_horas) VALUES (@p0, '2035-2036', 'S1', 1, 95, 950001, 950001, @p1, 'S', '2035-08-01', '2036-01-31', 480)", clave, plaza);
+                Datos.Alumno(clave, "PRUEBA", "INFO", nombre, "Z95");
+                Datos.Servicio(clave, "2035-2036", "S1", 1, "S", 95, 950001, 950001, plaza, "2035-08-01", "2036-01-31", 480);
             }
-            Bd.Ejecuta("INSERT INTO Alumnos_SS (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, tipo_plaza) VALUES (@p0, '2034-2035', 'S2', 1, 'S')", ANA);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_DatosServicio (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, Objetivo_Programa, Justificacion, EtapasPrevistas_Desarrollo, Fecha, " +
-                       "Beneficiados, Actividades_Principales, Impacto_Personal_Conocimientos, Impacto_Personal_Experiencia, Impacto_Programa_Conocimientos, Impacto_Programa_Experiencia, " +
-                       "DepRecept_Capturada, Solicitud_Capturada, Terminacion_Capturada) VALUES (@p0, '2035-2036', 'S1', 1, 'OBJETIVO 95', 'JUSTIFICACION 95', 'ETAPAS 95', '05/08/2035', " +
-                       "'NIÑOS', '*UNO*DOS*TRES', 'PC', 'PE', 'GC', 'GE', '1', '1', '1')", ANA);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_Encuesta (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, respuesta1a, respuesta1b, respuesta2, respuesta3, respuesta4, respuesta5, " +
-                       "respuesta6, respuesta7, comentarios) VALUES (@p0, '2035-2036', 'S1', 1, 'b', 'OTRA', 'e', 'a', 'a', 'a', 'a', 'a', 'MUY BIEN')", ANA);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_EncuestaSatisfaccion (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, tipo_plaza, asunto, ambito, explicacion) " +
-                       "VALUES (@p0, '2035-2036', 'S1', 1, 'S', 'ac', 'b', 'ME GUSTO')", ANA);
+            Datos.Servicio(ANA, "2034-2035", "S2", 1, "S");
+            Datos.Capturado(ANA);
             Bd.Ejecuta("INSERT INTO Alumnos_SS_Beneficiados (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, Id_TipoBeneficiado) VALUES (@p0, '2035-2036', 'S1', 1, 1)", ANA);
             Bd.Ejecuta("INSERT INTO Alumnos_SS_Cronograma (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, mes, actividad_meta, Descripcion) VALUES (@p0, '2035-2036', 'S1', 1, 1, 'A', 'VISITA')", ANA);
         }
@@ -111,14 +94,13 @@ namespace CapturasSS.Tests
                 {
                     Ui.Control<ComboBox>(reportes, "comboBoxTipoReportes").SelectedIndex = tipo;
                     string[] fila = null;
-                    // The report's timers do not run inside the dialog handler's tick: the report is read from the dialog's own loop.
-                    Ui.Durante(() => Ui.Control<Button>(reportes, "buttonSolicitud_IR").PerformClick(), d => d.BeginInvoke((Action)(() =>
+                    Ui.Durante(() => Ui.Control<Button>(reportes, "buttonSolicitud_IR").PerformClick(), Ui.Luego(d =>
                     {
                         var origen = (BindingSource)Ui.Control<ReportViewer>(d, visor).LocalReport.DataSources.Single().Value;
                         Ui.Esperar(() => origen.Count > 0);
                         fila = columnas.Split(',').Select(c => ((DataRowView)origen[0])[c].ToString()).ToArray();
                         d.Close();
-                    })));
+                    }));
                     Assert.Equal(esperado, string.Join("|", fila));
                 }
             }

@@ -107,11 +107,11 @@ namespace CapturasSS.Tests
             }
         }
 
-        public static void Pausa(int milisegundos = 300)
-        {
-            var fin = DateTime.Now.AddMilliseconds(milisegundos);
-            Esperar(() => DateTime.Now >= fin);
-        }
+        /// <summary>
+        /// Steps on a dialog that need the forms' timers or open further dialogs: run from the dialog's own
+        /// message loop, not from the answering timer (mono fires no timer while another one ticks).
+        /// </summary>
+        public static Action<Form> Luego(Action<Form> pasos) => d => d.BeginInvoke((Action)(() => pasos(d)));
 
         /// <summary>The form's control of that name, wherever it stands.</summary>
         public static T Control<T>(Control forma, string nombre) where T : Control =>

@@ -17,36 +17,23 @@ namespace CapturasSS.Tests
 
         static FormAlumosServicioSocialTests()
         {
-            foreach (string t in new[] { "Alumnos", "AlumnosCarreras", "Alumnos_SS", "Alumnos_SS_Documentos", "Alumnos_SS_Encuesta", "Alumnos_SS_EncuestaSatisfaccion" })
-                Bd.Ejecuta("DELETE FROM " + t + " WHERE clave_unica BETWEEN 9600001 AND 9600009");
-            foreach (string t in new[] { "[Ssocial.Plaza]", "[Ssocial.CoordAreaDepto]", "[Ssocial.Dependencia]", "[Ssocial.TipoInstitucion]" })
-                Bd.Ejecuta("DELETE FROM dbo." + t + " WHERE Id_tipoInstitucion = 96");
-            Bd.Ejecuta("DELETE FROM Carreras WHERE clave_carrera = 'Z96'");
-            Bd.Ejecuta("INSERT INTO Carreras (clave_carrera, nombre, nombrecorto) VALUES ('Z96', 'LICENCIATURA NOVENTA Y SEIS', 'LIC. 96')");
-            Bd.Ejecuta("INSERT INTO dbo.[Ssocial.TipoInstitucion] (Id_tipoInstitucion, TipoInstitucion) VALUES (96, 'GOBIERNO 96')");
-            Bd.Ejecuta("INSERT INTO dbo.[Ssocial.Dependencia] (Id_tipoInstitucion, Id_Dependencia, NombreDependencia, Calle, Colonia, Telefono) VALUES (96, 960001, 'INSTITUCION 96', 'CALLE 1', 'CENTRO', '4440001')");
-            Bd.Ejecuta("INSERT INTO dbo.[Ssocial.CoordAreaDepto] (Id_tipoInstitucion, Id_Dependencia, Id_CoordAreaDepto, NombreCoordAreaDepto, TitularCoordAreaDepto) VALUES (96, 960001, 960001, 'DEPTO 96', 'TITULAR 96')");
-            Bd.Ejecuta("INSERT INTO dbo.[Ssocial.Plaza] (Id_tipoInstitucion, Id_Dependencia, Id_CoordAreaDepto, Id_Plaza, Area_Donde_Realiza_Servicio, AsesorPlaza, tipo_plaza) VALUES (96, 960001, 960001, 960001, 'AREA 96', 'ASESOR 96', 'SP')");
-            var alumnos = new[] { (ALFA, "ALFA"), (BETA, "BETA"), (GAMA, "GAMA"), (DELTA, "DELTA"), (EPSILON, "EPSILON") };
-            foreach (var (clave, nombre) in alumnos)
+            Datos.Carrera("Z96", "LICENCIATURA NOVENTA Y SEIS", "LIC. 96");
+            Datos.Tipo(96, "GOBIERNO 96");
+            Datos.Inst(96, 960001, "INSTITUCION 96");
+            Datos.Depto(96, 960001, 960001, "DEPTO 96", "TITULAR 96");
+            Datos.Plaza(96, 960001, 960001, 960001, "Z96", tipo: "SP", asesor: "ASESOR 96", donde: "AREA 96");
+            foreach (var (clave, nombre) in new[] { (ALFA, "ALFA"), (BETA, "BETA"), (GAMA, "GAMA"), (DELTA, "DELTA"), (EPSILON, "EPSILON") })
             {
-                Bd.Ejecuta("INSERT INTO Alumnos (clave_unica, apellido_paterno, apellido_materno, nombre, fecha_nacimiento) VALUES (@p0, @p1, @p1, 'ANA', '2001-05-03')", clave, nombre);
-                Bd.Ejecuta("INSERT INTO AlumnosCarreras (clave_unica, clave_carrera, clave_plan_estudios, generacion, activo) VALUES (@p0, 'Z96', 2013, 2019, 1)", clave);
+                Datos.Alumno(clave, nombre, nombre, "ANA", "Z96");
                 Plaza(clave, CICLO, 1, "S", clave == ALFA ? 40 : (int?)null);
             }
             Plaza(ALFA, CICLO, 2, "P", 30);
             Plaza(ALFA, "2040-2041", 1, "S", 60);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_Encuesta (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, respuesta1a) VALUES (9600003, @p0, 'S1', 1, 'a')", CICLO);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_EncuestaSatisfaccion (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, tipo_plaza, asunto) VALUES (9600003, @p0, 'S1', 1, 'S', 'a')", CICLO);
+            Datos.Encuestas(GAMA, CICLO, "S1");
         }
 
         static void Plaza(string clave, string ciclo, int id, string tipo, int? horas) =>
-            Bd.Ejecuta("INSERT INTO Alumnos_SS (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, plaza, institucion, departamento, id_plaza, tipo_plaza, " +
-                       "vigencia_inicio, vigencia_termino, n_horas) VALUES (@p0, @p1, 'S1', @p2, 96, 960001, 960001, 960001, @p3, '2041-08-01', '2042-01-31', @p4)",
-                       clave, ciclo, id, tipo, horas);
-
-        static T Campo<T>(object forma, string nombre) =>
-            (T)forma.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(forma);
+            Datos.Servicio(clave, ciclo, "S1", id, tipo, 96, 960001, 960001, 960001, "2041-08-01", "2042-01-31", horas);
 
         /// <summary>Opens the form from the menu (with the group the sign-in gave) and lists the period for the type (0 S, 1 P, 2 both).</summary>
         static DataGridView Lista(out FormAlumosServicioSocial forma, int tipo = 0, string grupo = "")
@@ -145,7 +132,6 @@ namespace CapturasSS.Tests
         [Fact]
         public void CapturaYGuardaDocumentosHorasObservacionesYLiberado()
         {
-            Bd.Ejecuta("UPDATE Alumnos_SS SET n_horas = NULL, Observaciones = NULL, ServicioLiberado = NULL WHERE clave_unica = 9600003");
             var forma = Captura(GAMA);
             Assert.Equal(new[] { GAMA, "GAMA GAMA ANA", "LICENCIATURA NOVENTA Y SEIS", "3/5/2001", "INSTITUCION 96", "DEPTO 96", "0" },
                 new[] { "textBoxClave", "textBoxApellidoPaterno", "textBoxLicenciatura", "textBoxFechaNacimiento", "textBoxInstitucion", "textBoxDependencia", "textBoxHrsPlaza" }
@@ -170,7 +156,6 @@ namespace CapturasSS.Tests
         [Fact]
         public void SinLasDosEncuestasSoloLaCoordinacionLiberaTrasConfirmar()
         {
-            Bd.Ejecuta("UPDATE Alumnos_SS SET ServicioLiberado = NULL WHERE clave_unica = 9600004");
             var forma = Captura(DELTA);
             var liberado = Ui.Control<CheckBox>(forma, "checkBoxLiberado");
             liberado.Checked = true;

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static CapturasSS.Tests.Datos;
 
 namespace CapturasSS.Tests
 {
@@ -15,25 +16,12 @@ namespace CapturasSS.Tests
     {
         static FormBuscaTIDPTests()
         {
-            Bd.Ejecuta("DELETE FROM Alumnos_SS WHERE clave_unica = 9810001");
-            foreach (var tabla in new[] { "SSocial_ApoyoxPlaza", "[Ssocial.Plaza]", "[Ssocial.CoordAreaDepto]", "[Ssocial.Dependencia]", "[Ssocial.TipoInstitucion]" })
-                Bd.Ejecuta("DELETE FROM " + tabla + " WHERE Id_tipoInstitucion BETWEEN 971 AND 982");
-            Bd.Ejecuta("DELETE FROM Carreras WHERE clave_carrera IN ('Z91', 'Z92', 'Z93')");
-            Bd.Ejecuta("INSERT INTO Carreras (clave_carrera, nombre, nombrecorto) VALUES ('Z91', 'PRUEBA UNO', 'PRB UNO'), ('Z92', 'PRUEBA DOS', 'PRB DOS'), ('Z93', 'PRUEBA TRES', 'PRB TRES')");
-            Bd.Ejecuta("DELETE FROM Ssocial_Tipo_PrioridadPlaza WHERE Clave_Prioridad_Plaza = 97");
+            Carrera("Z91", "PRUEBA UNO", "PRB UNO"); Carrera("Z92", "PRUEBA DOS", "PRB DOS"); Carrera("Z93", "PRUEBA TRES", "PRB TRES");
             Bd.Ejecuta("INSERT INTO Ssocial_Tipo_PrioridadPlaza (Clave_Prioridad_Plaza, Descripcion_Prioridad) VALUES (97, 'PRUEBA TIDP')");
         }
 
-        // Rows of the catalogue: institution i, department d and placement p of type t.
-        static int Tipo(int n) { Bd.Ejecuta("INSERT INTO [Ssocial.TipoInstitucion] (Id_tipoInstitucion, TipoInstitucion) VALUES (@p0, @p1)", 970 + n, "PRUEBA TIDP " + n); return 970 + n; }
-        static void Inst(int t, int i, string nombre) =>
-            Bd.Ejecuta("INSERT INTO [Ssocial.Dependencia] (Id_tipoInstitucion, Id_Dependencia, NombreDependencia, TitularDependencia, cargo_titular_dependencia) VALUES (@p0, @p1, @p2, 'TITULAR', 'DIRECTOR')", t, i, nombre);
-        static void Depto(int t, int i, int d, string nombre, string titular = "JEFE") =>
-            Bd.Ejecuta("INSERT INTO [Ssocial.CoordAreaDepto] (Id_tipoInstitucion, Id_Dependencia, Id_CoordAreaDepto, NombreCoordAreaDepto, TitularCoordAreaDepto) VALUES (@p0, @p1, @p2, @p3, @p4)", t, i, d, nombre, titular);
-        static void Plaza(int t, int i, int d, int p, string carrera, int total = 1, bool habilitada = true, string plan = "2006", string tipo = "S", string asesor = "ASESOR", string donde = "AREA", string horario = "") =>
-            Bd.Ejecuta("INSERT INTO [Ssocial.Plaza] (Id_tipoInstitucion, Id_Dependencia, Id_CoordAreaDepto, Id_Plaza, Clave_carrera_plaza, Total_plazas, Estatus_Plaza, tipo_plan, tipo_plaza, AsesorPlaza, " +
-                       "Area_Donde_Realiza_Servicio, Horario, Clave_Prioridad_Plaza, opcion_plaza, opcion_plaza2013) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, 97, 'N', 'N')",
-                       t, i, d, p, carrera, total, habilitada, plan, tipo, asesor, donde, horario);
+        // The test's own institution type; its institutions, departments and placements come from Datos.
+        static int Tipo(int n) { Datos.Tipo(970 + n, "PRUEBA TIDP " + n); return 970 + n; }
         static string[] Fila(string sql, params object[] valores) => Bd.Tabla(sql, valores).Rows[0].ItemArray.Select(v => v.ToString().Trim()).ToArray();
         static string[] Columna(string sql, params object[] valores) => Bd.Tabla(sql, valores).Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString().Trim()).ToArray();
 
@@ -77,9 +65,6 @@ namespace CapturasSS.Tests
         static void Opcion(Form forma, string panel, string boton, params Action<Form>[] dialogos) =>
             Ui.Durante(() => { Dispara(Ui.Control<Panel>(forma, panel), "MouseEnter"); Clic(forma, boton); }, dialogos);
 
-        /// <summary>Steps on a dialog that open further dialogs: run from its message loop, not from the answering timer (mono fires no timer while one ticks).</summary>
-        static Action<Form> Luego(Action<Form> pasos) => d => d.BeginInvoke((Action)(() => pasos(d)));
-
         /// <summary>The FormAME_TIDP answer: capture the fields and save.</summary>
         static Action<Form> Guarda(params (string, object)[] campos) => d => { Pon(d, campos); Clic(d, "buttonGuardar"); };
 
@@ -90,7 +75,7 @@ namespace CapturasSS.Tests
             Inst(t, 971001, "ALFA HOSPITAL"); Depto(t, 971001, 971011, "URGENCIAS NORTE", "JUAN PEREZ");
             Plaza(t, 971001, 971011, 971021, "Z91", total: 2, asesor: "ASESOR UNO");
             Inst(t, 971002, "BETA ESCUELA"); Depto(t, 971002, 971012, "BIBLIOTECA"); Depto(t, 971002, 971013, "LABORATORIO");
-            Plaza(t, 971002, 971012, 971022, "Z92", total: 0, habilitada: false, plan: "2013", tipo: "P", donde: "ACERVO");
+            Plaza(t, 971002, 971012, 971022, "Z92", total: 0, habilitada: false, plan: "2013", tipo: "P", donde: "ACERVO", prioridad: 97);
             Plaza(t, 971002, 971013, 971023, "Z91", plan: "20062013", tipo: "SP");
             Inst(t, 971003, "GAMMA CENTRO"); Depto(t, 971003, 971014, "CAJA"); Plaza(t, 971003, 971014, 971024, "Z93", total: 0);
             using (var f = Abre(t))
@@ -249,7 +234,7 @@ namespace CapturasSS.Tests
                 string[] carreras = null, dias = null;
                 string trasCancelar = null, trasAceptar = null;
                 Opcion(f, "panelPlaza", "buttonModificarPlaza",
-                    Luego(d =>
+                    Ui.Luego(d =>
                     {
                         carreras = Lista(d, "comboBoxCarrera");
                         var horario = Ui.Control<TextBox>(d, "textBoxHorario");
@@ -338,8 +323,7 @@ namespace CapturasSS.Tests
             int t = Tipo(11);
             Inst(t, 981001, "INSTITUCION AL"); Depto(t, 981001, 981011, "DEPTO A");
             Plaza(t, 981001, 981011, 981021, "Z91", donde: "AREA UNO"); Plaza(t, 981001, 981011, 981022, "Z92", donde: "AREA DOS");
-            Bd.Ejecuta("INSERT INTO Alumnos_SS (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, plaza, institucion, departamento, id_plaza, tipo_plaza) " +
-                       "VALUES (9810001, '2031-2032', 'S1', 1, @p0, 981001, 981011, 981021, 'S')", t);
+            Servicio("9810001", "2031-2032", "S1", 1, "S", t, 981001, 981011, 981021);
             using (var f = Abre(t))
             {
                 Selecciona(f, "dataGridViewDEPARTAMENTOS_DETALLE", "AREA UNO");
@@ -362,7 +346,7 @@ namespace CapturasSS.Tests
             using (var f = Abre(t))
             {
                 Opcion(f, "panelDepartamento", "buttonModificarDepartamento",
-                    Luego(d => { Clic(d, "buttonModifDatosDependenciaReceptora"); Clic(d, "buttonCancelar"); }),
+                    Ui.Luego(d => { Clic(d, "buttonModifDatosDependenciaReceptora"); Clic(d, "buttonCancelar"); }),
                     r => { Pon(r, ("textBoxRazonesSolicitud", "faltan manos"), ("textBoxCantidadPrestadores", "dos"), ("textBoxConocimientosHabilidades_Requeridos", "excel")); Clic(r, "buttonGuardar"); });
                 string[] guardado = { "FALTAN MANOS", "DOS", "EXCEL" };
                 Assert.Equal(guardado, Fila("SELECT RazonesSolicitud, CantidadPrestadores, ConocimientosHabilidades_Requeridos FROM [Ssocial.CoordAreaDepto] WHERE Id_CoordAreaDepto = 982011"));

@@ -11,12 +11,8 @@ namespace CapturasSS.Tests
     {
         static FormEstadisticasEncuestasTests()
         {
-            const string k = "2031-2032";
-            Bd.Ejecuta("INSERT INTO Alumnos_SS (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, tipo_plaza) VALUES (9000001, @p0, 'VE', 1, 'S')", k);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_Encuesta (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, respuesta1a, respuesta1b, respuesta2, respuesta3, " +
-                       "respuesta4, respuesta5, respuesta6, respuesta7, comentarios) VALUES (9000001, @p0, 'VE', 1, 'e', 'OTRA', 'a', 'b', 'c', 'd', 'a', 'b', 'BIEN')", k);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_EncuestaSatisfaccion (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, tipo_plaza, asunto, ambito, explicacion) " +
-                       "VALUES (9000001, @p0, 'VE', 1, 'S', 'abcd', 'bc', 'PORQUE SI')", k);
+            Datos.Servicio("9000001", "2031-2032", "VE", 1, "S");
+            Datos.Encuestas("9000001", "2031-2032", "VE", "eabcdab", "OTRA", "BIEN", "abcd", "bc", "PORQUE SI");
         }
 
         /// <summary>Opens the survey from the menu on VERANO 2032 and returns its grid once loaded.</summary>

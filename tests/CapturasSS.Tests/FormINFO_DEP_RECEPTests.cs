@@ -15,12 +15,6 @@ namespace CapturasSS.Tests
         static readonly string[] LISTAS = { "Alumnos_SS_Beneficiados", "Alumnos_SS_Asentamiento", "Alumnos_SS_Poblacion", "Alumnos_SS_Atencion", "Alumnos_SS_Area",
                                             "Alumnos_SS_Orientacion", "Alumnos_SS_Programa", "Alumnos_SS_Apoyo", "Alumnos_SS_Cronograma" };
 
-        static FormINFO_DEP_RECEPTests()
-        {
-            foreach (var t in LISTAS.Concat(new[] { "Alumnos_SS_DatosServicio", "Alumnos_SS_Encuesta", "Alumnos_SS_EncuestaSatisfaccion" }))
-                Bd.Ejecuta("DELETE FROM " + t + " WHERE clave_unica BETWEEN 9500010 AND 9500039");
-        }
-
         static FormINFO_DEP_RECEP Abre(string clave, string opcion)
         {
             var forma = new FormINFO_DEP_RECEP(Bd.Cadena, "M", clave, "2035-2036", "S1", opcion, "1", "S");
@@ -35,17 +29,6 @@ namespace CapturasSS.Tests
         static string[] Textos(Form forma, params string[] cajas) => cajas.Select(c => C<TextBox>(forma, c).Text).ToArray();
         static string Fila(string consulta, string clave) => string.Join("|", Bd.Tabla(consulta + LLAVE, clave).Rows[0].ItemArray.Select(v => v.ToString().Trim()));
         static string Filas(string consulta, string clave) => string.Join("|", Bd.Tabla(consulta + LLAVE, clave).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
-
-        /// <summary>Everything captured: the data of the service with its three flags and both surveys.</summary>
-        static void Capturado(string clave)
-        {
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_DatosServicio (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, Objetivo_Programa, Justificacion, EtapasPrevistas_Desarrollo, " +
-                       "Fecha, Beneficiados, DepRecept_Capturada, Solicitud_Capturada, Terminacion_Capturada) VALUES (@p0, '2035-2036', 'S1', 1, 'OBJ', 'JUS', 'ETA', '01/02/2036', 'BEN', '1', '1', '1')", clave);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_Encuesta (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, respuesta1a, respuesta2, respuesta3, respuesta4, respuesta5, " +
-                       "respuesta6, respuesta7) VALUES (@p0, '2035-2036', 'S1', 1, 'a', 'a', 'a', 'a', 'a', 'a', 'a')", clave);
-            Bd.Ejecuta("INSERT INTO Alumnos_SS_EncuestaSatisfaccion (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, tipo_plaza, asunto, ambito) " +
-                       "VALUES (@p0, '2035-2036', 'S1', 1, 'S', 'a', 'a')", clave);
-        }
 
         [Theory]
         [InlineData(0, "checkedListBoxBeneficiados", "Id_TipoBeneficiado", "SSocial_TipoBeneficiados")]
@@ -235,7 +218,7 @@ namespace CapturasSS.Tests
         [InlineData("ES", "9500028", "SELECT COUNT(*) FROM Alumnos_SS_EncuestaSatisfaccion", "0")]
         public void HabilitarFormularioWebDejaQueElAlumnoLoVuelvaACapturar(string opcion, string clave, string consulta, string esperado)
         {
-            Capturado(clave);
+            Datos.Capturado(clave);
             using (var f = Abre(clave, opcion))
             {
                 var boton = C<Button>(f, "buttonOPCION1");
@@ -251,7 +234,7 @@ namespace CapturasSS.Tests
         public void BorrarTodoBorraLaInformacionDeLaDependenciaSoloTrasConfirmar()
         {
             const string clave = "9500029";
-            Capturado(clave);
+            Datos.Capturado(clave);
             string[] ids = { "Id_TipoBeneficiado", "Id_TipoAsentamiento", "Id_TipoPoblacion", "Id_TipoAtencion", "Id_TipoArea", "Id_TipoOrientacion", "Id_TipoPrograma", "Id_TipoApoyo" };
             for (int i = 0; i < 8; i++)
                 Bd.Ejecuta("INSERT INTO " + LISTAS[i] + " (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, " + ids[i] + ") VALUES (@p0, '2035-2036', 'S1', 1, 1)", clave);
