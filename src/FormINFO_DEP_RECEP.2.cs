@@ -470,6 +470,8 @@ namespace CapturasSS
             if (OPCION == "DR") tabControlOpcion.SelectedIndex = 0;
             else if (OPCION == "SS") tabControlOpcion.SelectedIndex = 1;
             else if (OPCION == "TS") tabControlOpcion.SelectedIndex = 2;
+            else if (OPCION == "EC") tabControlOpcion.SelectedIndex = 3;
+            else if (OPCION == "ES") tabControlOpcion.SelectedIndex = 4;
         }
 
 

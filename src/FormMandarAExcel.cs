@@ -54,6 +54,7 @@ namespace MandarGridAExcel
 
                 libro.SaveAs(new FileInfo(ruta));
             }
+            MessageBox.Show("El archivo se ha guardado en:\r\n" + ruta, "ARCHIVO GUARDADO", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private static void ponColores(ExcelRange destino, DataGridViewCellStyle estilo)

@@ -199,8 +199,9 @@ namespace CapturasSS.Tests
             var grid = Lista(out var forma);
             string archivo = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "PLAZAS DE SERVICIO SOCIAL ASIGNADAS.xlsx");
             File.Delete(archivo);
-            Ui.Control<Button>(forma, "buttonEnviarExcel").PerformClick();
-            using (var libro = new ExcelPackage(new FileInfo(archivo)))
+            Ui.Durante(() => Ui.Control<Button>(forma, "buttonEnviarExcel").PerformClick(), DialogResult.OK);
+            Assert.Equal("ARCHIVO GUARDADO: El archivo se ha guardado en:\r\n" + archivo, Ui.Mensajes.Single());
+            using (var libro = new ExcelPackage(new FileInfo(Ui.Mensajes.Single().Split('\n').Last())))
             {
                 var hoja = libro.Workbook.Worksheets.First();
                 Assert.Equal(new[] { "NO.", "CLAVE ÚNICA" }, new[] { hoja.Cells[3, 1].Text, hoja.Cells[3, 2].Text });

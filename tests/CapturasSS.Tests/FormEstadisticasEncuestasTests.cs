@@ -38,8 +38,8 @@ namespace CapturasSS.Tests
             string archivo = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments),
                 "ESTADISTICAS DE \"ENCUESTA DE CALIDAD\" DEL PERIODO VERANO 2032.xlsx");
             File.Delete(archivo);
-            Ui.Control<Button>(forma, "buttonExportarExcel").PerformClick();
-            using (var libro = new ExcelPackage(new FileInfo(archivo)))
+            Ui.Durante(() => Ui.Control<Button>(forma, "buttonExportarExcel").PerformClick(), DialogResult.OK);
+            using (var libro = new ExcelPackage(new FileInfo(Ui.Mensajes.Single().Split('\n').Last())))
             {
                 var hoja = libro.Workbook.Worksheets.First();
                 var celdas = hoja.Cells[hoja.Dimension.Address].Select(c => c.Text).ToList();

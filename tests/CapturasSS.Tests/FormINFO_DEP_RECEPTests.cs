@@ -211,6 +211,18 @@ namespace CapturasSS.Tests
         }
 
         [Theory]
+        [InlineData("EC", "9500030", 3)]
+        [InlineData("ES", "9500031", 4)]
+        public void LaEncuestaNoDejaVerOtraPagina(string opcion, string clave, int pagina)
+        {
+            using (var f = Abre(clave, opcion))
+            {
+                C<TabControl>(f, "tabControlOpcion").SelectedIndex = 0;
+                Assert.Equal(pagina, C<TabControl>(f, "tabControlOpcion").SelectedIndex);
+            }
+        }
+
+        [Theory]
         [InlineData("DR", "9500024", "SELECT DepRecept_Capturada FROM Alumnos_SS_DatosServicio", "0")]
         [InlineData("SS", "9500025", "SELECT Solicitud_Capturada FROM Alumnos_SS_DatosServicio", "0")]
         [InlineData("TS", "9500026", "SELECT Terminacion_Capturada FROM Alumnos_SS_DatosServicio", "0")]
