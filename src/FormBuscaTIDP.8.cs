@@ -474,13 +474,16 @@ namespace CapturasSS
 
         private void buttonDatosDependenciaReceptora_Click(object sender, EventArgs e)
         {
-            // Nothing is checked here, so the institutions grid and the detail grid must each have
-            // a selected row or this line throws.
-            FormDATOS_DEP_RECEP DATOS = new FormDATOS_DEP_RECEP(CADENA_CONEXION, INSTITUCIONES.Rows[dataGridViewINSTITUCIONES.SelectedRows[0].Index]["id_tipo_institucion"].ToString(), INSTITUCIONES.Rows[dataGridViewINSTITUCIONES.SelectedRows[0].Index]["id_institucion"].ToString(), DEPARTAMENTOS_DETALLE.Rows[dataGridViewDEPARTAMENTOS_DETALLE.SelectedRows[0].Index]["Id_Departamento"].ToString(), "R");
-            DATOS.ShowDialog();
-            // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
-            DATOS.Dispose();
-            DATOS = null;
+            // The institutions grid and the detail grid must each have a selected row; if not, the
+            // click does nothing.
+            if (dataGridViewINSTITUCIONES.SelectedRows.Count > 0 && dataGridViewDEPARTAMENTOS_DETALLE.SelectedRows.Count > 0)
+            {
+                FormDATOS_DEP_RECEP DATOS = new FormDATOS_DEP_RECEP(CADENA_CONEXION, INSTITUCIONES.Rows[dataGridViewINSTITUCIONES.SelectedRows[0].Index]["id_tipo_institucion"].ToString(), INSTITUCIONES.Rows[dataGridViewINSTITUCIONES.SelectedRows[0].Index]["id_institucion"].ToString(), DEPARTAMENTOS_DETALLE.Rows[dataGridViewDEPARTAMENTOS_DETALLE.SelectedRows[0].Index]["Id_Departamento"].ToString(), "R");
+                DATOS.ShowDialog();
+                // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
+                DATOS.Dispose();
+                DATOS = null;
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -398,9 +398,10 @@ namespace CapturasSS
             if (DESDE_REG_ALUMNO == "1" && ID_BUSCA_PLAZA == "0")
             {
                 comboBoxPlazas.SelectedIndex = 1;
-                // Plan years up to 2006 map to item 1, later years to item 2. Convert.ToInt32 is
-                // not guarded here, unlike in configuraPanelesOpciones.
-                comboBoxPlan.SelectedIndex = Convert.ToInt32(PLAN_ESTUDIOS_ALUMNO) <= 2006 ? 1 : 2;
+                // Plan years up to 2006 map to item 1, later years to item 2; a non-numeric plan
+                // stays on TODOS.
+                int plan;
+                comboBoxPlan.SelectedIndex = !int.TryParse(PLAN_ESTUDIOS_ALUMNO, out plan) ? 0 : plan <= 2006 ? 1 : 2;
                 // "S" selects item 1, "P" item 2, and any other value item 0.
                 comboBoxTipo.SelectedIndex = TIPO_PLAZA_ALUMNO == "S" ? 1 : (TIPO_PLAZA_ALUMNO == "P" ? 2 : 0);
                 // CARRERAS row i is combo item i, both with the "TODAS" row first. If the
@@ -436,12 +437,13 @@ namespace CapturasSS
             {
                 // VIG_INI/VIG_TER are year-first here, as built by formateaVigencia.
                 dateTimePickerSS_VI.Value = DateTime.Parse(VIG_INI);
-                dateTimePickerSS_VF.Value = DateTime.Parse(VIG_TER);
+                // An empty end date leaves the end picker as it is and its box empty.
+                if (VIG_TER != "") dateTimePickerSS_VF.Value = DateTime.Parse(VIG_TER);
                 // Text boxes show day/month/year, e.g. "05/03/2024".
                 textBoxSS_VI.Text = dateTimePickerSS_VI.Value.Day.ToString().PadLeft(2, '0') + "/" +
                             dateTimePickerSS_VI.Value.Month.ToString().PadLeft(2, '0') + "/" +
                             dateTimePickerSS_VI.Value.Year.ToString().PadLeft(4, '0') ;
-                textBoxSS_VF.Text = dateTimePickerSS_VF.Value.Day.ToString().PadLeft(2, '0') + "/" +
+                if (VIG_TER != "") textBoxSS_VF.Text = dateTimePickerSS_VF.Value.Day.ToString().PadLeft(2, '0') + "/" +
                             dateTimePickerSS_VF.Value.Month.ToString().PadLeft(2, '0') + "/" +
                             dateTimePickerSS_VF.Value.Year.ToString().PadLeft(4, '0');
             }

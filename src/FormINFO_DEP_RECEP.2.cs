@@ -554,7 +554,7 @@ namespace CapturasSS
         private string parteActividadesPrincipales(int n, string actividades)
         {
 
-            actividades = actividades.Trim(new Char[] { ' ', '*' });
+            if (actividades.StartsWith("*")) actividades = actividades.Substring(1);
 
             string[] subactividades = actividades.Split(new Char[] { '*' });
 

@@ -438,9 +438,9 @@ namespace CapturasSS
                 for (int i = 1; i <= 7; i++)
                 {
                     if (i == 1)
-                        ((RadioButton)Controls.Find("radioButton" + i.ToString() + consulta.Rows[0]["respuesta1a"].ToString().ToUpper(), true)[0]).Select();
+                        ((RadioButton)Controls.Find("radioButton" + i.ToString() + consulta.Rows[0]["respuesta1a"].ToString().ToUpper(), true)[0]).Checked = true;
                     else
-                        ((RadioButton)Controls.Find("radioButton" + i.ToString() + consulta.Rows[0]["respuesta" + i.ToString()].ToString().ToUpper(), true)[0]).Select();
+                        ((RadioButton)Controls.Find("radioButton" + i.ToString() + consulta.Rows[0]["respuesta" + i.ToString()].ToString().ToUpper(), true)[0]).Checked = true;
                 }
                 textBox1.Text = consulta.Rows[0]["respuesta1b"].ToString();
                 textBox8.Text = consulta.Rows[0]["comentarios"].ToString();

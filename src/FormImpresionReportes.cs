@@ -531,7 +531,8 @@ namespace CapturasSS
             }
             else MessageBox.Show("Antes debes buscar a un alumno", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-
+            // With no student loaded no report runs, so nothing else hides the wait image.
+            if (CLAVE_UNICA == "") pictureBoxEspera.Visible = false;
             panelBusqueda.Enabled = true;
         }
 
@@ -1012,7 +1013,7 @@ namespace CapturasSS
                         + ") AND (clave_ciclo_escolar = @clave_ciclo_escolar"
                         + ") AND (periodo = @periodo"
                         + ") AND (id_plazaxperiodo = @id_plazaxperiodo) ";
-            consultaDatos(ref detalle, SQL2, new SqlParameter("@clave_unica", textBoxClaveUnica.Text.ToString().Trim()),
+            consultaDatos(ref detalle, SQL2, new SqlParameter("@clave_unica", CLAVE_UNICA),
                           new SqlParameter("@clave_ciclo_escolar", CICLOS_ESCOLARES.Rows[comboBoxCicloEscolar.SelectedIndex]["clave_ciclo_escolar"].ToString()),
                           new SqlParameter("@periodo", CICLOS_ESCOLARES.Rows[comboBoxCicloEscolar.SelectedIndex]["periodo"].ToString()),
                           new SqlParameter("@id_plazaxperiodo", ID_PLAZAXPERIODO));

@@ -15,7 +15,7 @@ namespace CapturasSS.Tests
     /// </summary>
     public class AlumnoDesdeElMenuTests
     {
-        const string ANA = "9500001", BETO = "9500002", CARLA = "9500003";
+        const string ANA = "9500001", BETO = "9500002", CARLA = "9500003", DIANA = "9500004";
 
         static AlumnoDesdeElMenuTests()
         {
@@ -31,6 +31,8 @@ namespace CapturasSS.Tests
                 Datos.Servicio(clave, "2035-2036", "S1", 1, "S", 95, 950001, 950001, plaza, "2035-08-01", "2036-01-31", 480);
             }
             Datos.Servicio(ANA, "2034-2035", "S2", 1, "S");
+            Datos.Alumno(DIANA, "SIN", "TERMINO", "DIANA", "Z95");
+            Datos.Servicio(DIANA, "2035-2036", "S1", 1, "S", inicio: "2035-08-01");
             Datos.Capturado(ANA);
             Bd.Ejecuta("INSERT INTO Alumnos_SS_Beneficiados (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, Id_TipoBeneficiado) VALUES (@p0, '2035-2036', 'S1', 1, 1)", ANA);
             Bd.Ejecuta("INSERT INTO Alumnos_SS_Cronograma (clave_unica, clave_ciclo_escolar, periodo, id_plazaxperiodo, mes, actividad_meta, Descripcion) VALUES (@p0, '2035-2036', 'S1', 1, 1, 'A', 'VISITA')", ANA);
@@ -107,6 +109,29 @@ namespace CapturasSS.Tests
         }
 
         [Fact]
+        public void ReportesSSDelMenuMuestranAlAlumnoBuscadoAunqueSeTecleeOtraClave()
+        {
+            using (var f = Ui.DesdeMenu<FormImpresionReportes>(p => p.toolStripMenuItemReportesSS))
+            {
+                var clave = Ui.Control<TextBox>(f, "textBoxClaveUnica");
+                Ui.Esperar(() => Ui.Control<ComboBox>(f, "comboBoxCicloEscolar").Items.Count > 0);
+                clave.Text = ANA;
+                Ui.Durante(() =>
+                {
+                    Ui.Control<Button>(f, "buttonBuscar").PerformClick();
+                    Ui.Esperar(() => Ui.Control<Panel>(f, "panelBusqueda").Enabled);
+                }, DialogResult.Yes);
+                Ui.Control<ComboBox>(f, "comboBoxTipoReporte").SelectedIndex = 1;
+                clave.Text = BETO;
+                Ui.Control<Button>(f, "buttonVerReporte").PerformClick();
+                var visor = Ui.Control<ReportViewer>(f, "reportViewerFTDR");
+                Ui.Esperar(() => visor.Controls.Count > 0);
+                var fila = (DataRowView)((BindingSource)visor.LocalReport.DataSources.Single().Value)[0];
+                Assert.Equal("PRUEBA INFO ANA|1NIÑOS", fila["alumno"] + "|" + fila["Beneficiadas01"]);
+            }
+        }
+
+        [Fact]
         public void ReportesDelAlumnoAbreLaCapturaDelReporteElegido()
         {
             using (var principal = Menu(ANA))
@@ -179,6 +204,11 @@ namespace CapturasSS.Tests
                 Ui.Control<Button>(f, "buttonSeleccionar").PerformClick();
                 Assert.Equal(950002, f.ID_PLAZA);
                 Assert.Equal("Plaza elegida: 950002, vigencia 2035/08/01 - 2036/01/31", principal.labelAlumno.Text);
+
+                Busca(principal, DIANA);    // sin fecha de término: abre con la de inicio y el término por capturar
+                principal.toolStripMenuItemElegirPlaza.PerformClick();
+                using (var g = Abierta<FormBuscaTIDP>())
+                    Assert.Equal(new[] { "01/08/2035", "" }, new[] { "textBoxSS_VI", "textBoxSS_VF" }.Select(c => Ui.Control<TextBox>(g, c).Text));
             }
         }
     }

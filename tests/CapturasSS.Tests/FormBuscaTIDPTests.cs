@@ -363,6 +363,12 @@ namespace CapturasSS.Tests
                 Assert.Equal(guardado, vistos);
                 Assert.False(puedeGuardar);
                 Assert.False(editable);
+
+                Pon(f, ("textBoxInstitucion", "ninguna"));
+                Dispara(Ui.Control<TextBox>(f, "textBoxInstitucion"), "KeyPress", new KeyPressEventArgs('\r'));
+                Assert.Empty(Filas(f, "dataGridViewINSTITUCIONES"));
+                Ui.Durante(() => Clic(f, "buttonDatosDependenciaReceptora"), DialogResult.Cancel);    // sin institución elegida no abre nada
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), r => r is FormDATOS_DEP_RECEP);
             }
         }
     }

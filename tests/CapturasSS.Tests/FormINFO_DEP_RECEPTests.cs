@@ -156,10 +156,12 @@ namespace CapturasSS.Tests
             using (var f = Abre(clave, "TS"))
             {
                 Assert.Equal(valores, Textos(f, cajas));
-                Textos(f, ("textBoxACTIVIDADES_PRINCIPALES_2", "DO'S"));
+                Textos(f, ("textBoxACTIVIDADES_PRINCIPALES_1", ""), ("textBoxACTIVIDADES_PRINCIPALES_2", "DO'S"));
                 Clic(f, "buttonGuardarResumenFinal");
             }
-            Assert.Equal("*UNO*DO'S*TRES", Fila("SELECT Actividades_Principales FROM Alumnos_SS_DatosServicio", clave));
+            Assert.Equal("**DO'S*TRES", Fila("SELECT Actividades_Principales FROM Alumnos_SS_DatosServicio", clave));
+            using (var f = Abre(clave, "TS"))
+                Assert.Equal(new[] { "", "DO'S", "TRES" }, Textos(f, cajas.Skip(3).Take(3).ToArray()));
         }
 
         [Fact]
