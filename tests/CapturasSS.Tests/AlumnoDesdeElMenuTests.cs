@@ -10,8 +10,8 @@ namespace CapturasSS.Tests
 {
     /// <summary>
     /// The student part of the menu: "Buscar alumno..." then "Reportes del alumno" (FormReportesDelAlumno, FormImpresionReportes,
-    /// FormINFO_DEP_RECEP), "Capturar documentos" (FormAlumosServicioSocial) and "Elegir plaza" (FormBuscaTIDP), on students
-    /// 9500001-9500003 of career Z95 placed in institution type 95 in AGO-DIC 2035.
+    /// FormINFO_DEP_RECEP), "Capturar documentos" (FormAlumosServicioSocial) and "Elegir plaza" (FormBuscaTIDP), and "Reportes SS"
+    /// (FormImpresionReportes), on students 9500001-9500004 of career Z95 placed in institution type 95 in AGO-DIC 2035.
     /// </summary>
     public class AlumnoDesdeElMenuTests
     {
