@@ -1,7 +1,7 @@
 using System.Data;
 
 // Catálogo de instituciones, departamentos y plazas (FormBuscaTIDP, FormAME_TIDP).
-// Los ids son globales: cada uno se calcula como MAX + 1 de su tabla (FormAME_TIDP.2.cs).
+// Los ids son globales: cada uno se calcula como MAX + 1 de su tabla (FormAME_TIDP.CargaYGuardado.cs).
 namespace CapturasSS.escolarDataSetTableAdapters
 {
     public class SsocialTipoInstitucionTableAdapter : AdaptadorBase
