@@ -53,7 +53,7 @@ namespace CapturasSS
                                         DataTable TABLA_PLAZA = buscaPlazaTableAdapter.GetData(ID_TIPO_INSTITUCION, ID_INSTITUCION, ID_DEPARTAMENTO, PLAZA);
                                         if (TABLA_PLAZA.Rows.Count > 0)
                                         {
-                                            int carrera_buscada = 0;
+                                            int indice_opcion = 0;
                                             // Matching is done on the text of
                                             // Clave_Prioridad_Plaza. If nothing matches,
                                             // comboBoxPrioridad keeps whatever selection it had.
@@ -75,34 +75,34 @@ namespace CapturasSS
                                             // back. For example, "BCD" loads as index 7 and saves
                                             // again as "BCD". An empty, "N" or unrecognised code
                                             // stays at 0 and is saved as "N".
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "") carrera_buscada = 0;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "N") carrera_buscada = 0;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "A") carrera_buscada = 1;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "B") carrera_buscada = 2;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "C") carrera_buscada = 3;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "D") carrera_buscada = 4;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "AB") carrera_buscada = 5;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "CD") carrera_buscada = 6;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "BCD") carrera_buscada = 7;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "ABCD") carrera_buscada = 8;
-                                            comboBoxTipo.SelectedIndex = carrera_buscada;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "") indice_opcion = 0;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "N") indice_opcion = 0;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "A") indice_opcion = 1;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "B") indice_opcion = 2;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "C") indice_opcion = 3;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "D") indice_opcion = 4;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "AB") indice_opcion = 5;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "CD") indice_opcion = 6;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "BCD") indice_opcion = 7;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza"].ToString().Trim().ToUpper() == "ABCD") indice_opcion = 8;
+                                            comboBoxTipo.SelectedIndex = indice_opcion;
                                             // The option combo is usable only while its plan is
                                             // checked. The same rule is kept by
                                             // checkBox2006_CheckedChanged.
                                             comboBoxTipo.Enabled = checkBox2006.Checked;
 
                                             checkBox2013.Checked = TABLA_PLAZA.Rows[0]["tipo_plan"].ToString().Contains("2013");
-                                            carrera_buscada = 0;
+                                            indice_opcion = 0;
                                             // The 2013 option list is shorter than the 2006 one:
                                             // "" and "N" map to 0, "A" to 1, "B" to 2 and "AB" to
                                             // 3. This must stay aligned with the save mapping for
                                             // comboBoxTipo2013.
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "") carrera_buscada = 0;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "N") carrera_buscada = 0;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "A") carrera_buscada = 1;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "B") carrera_buscada = 2;
-                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "AB") carrera_buscada = 3;
-                                            comboBoxTipo2013.SelectedIndex = carrera_buscada;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "") indice_opcion = 0;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "N") indice_opcion = 0;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "A") indice_opcion = 1;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "B") indice_opcion = 2;
+                                            if (TABLA_PLAZA.Rows[0]["opcion_plaza2013"].ToString().Trim().ToUpper() == "AB") indice_opcion = 3;
+                                            comboBoxTipo2013.SelectedIndex = indice_opcion;
                                             comboBoxTipo2013.Enabled = checkBox2013.Checked;
 
                                             // The combo index equals the CARRERAS row index. The
@@ -198,9 +198,9 @@ namespace CapturasSS
 
         private void textBoxNumPlazas_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only numeric characters and backspace (8) reach the box. The save code converts this
+            // Only numeric characters and backspace reach the box. The save code converts this
             // text with Convert.ToInt32.
-            if (!Char.IsNumber(e.KeyChar) && (int)e.KeyChar != 8)
+            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
@@ -296,7 +296,7 @@ namespace CapturasSS
                 case '"':
                 case '@':
                 case '#':
-                case (char)8:
+                case (char)Keys.Back:
                     return false;
                 default:
                     // The double beep signals that the key was rejected.

@@ -592,19 +592,19 @@ namespace CapturasSS
             // combo is filled. Combo index i then matches the filtered row i, not the row position
             // in the database.
             CARRERAS = carrerasTableAdapter.GetData();
-            bool t = true;
+            bool se_quito_carrera = true;
             // The scan starts over after each removal. RemoveAt shifts the following rows down by
             // one, so a loop that went on would skip the row that moved into position i. The loop
             // ends on a full pass with no removal. With n rows this is at most about n times n
             // checks, which is fine for a short career list.
-            while (t == true)
+            while (se_quito_carrera == true)
             {
-                t = false;
+                se_quito_carrera = false;
                 for (int i = 0; i < CARRERAS.Rows.Count; i++)
                     if (("~" + LISTA_CARRERAS_NO_ELEGIBLES + "~").Contains("~" + CARRERAS.Rows[i]["clave_carrera"].ToString() + "~"))
                     {
                         CARRERAS.Rows.RemoveAt(i);
-                        t = true;
+                        se_quito_carrera = true;
                         break;
                     }
             }

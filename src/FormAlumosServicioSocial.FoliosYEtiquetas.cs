@@ -220,8 +220,8 @@ namespace CapturasSS
             }
             private void textBoxHrsPlaza_KeyPress(object sender, KeyPressEventArgs e)
             {
-                // Only digits and backspace (character 8) are accepted.
-                if (!char.IsNumber(e.KeyChar) && !(e.KeyChar == 8)) e.Handled = true;
+                // Only digits and backspace are accepted.
+                if (!char.IsNumber(e.KeyChar) && !(e.KeyChar == (char)Keys.Back)) e.Handled = true;
             }
             private void textBoxHrsPlaza_TextChanged(object sender, EventArgs e)
             {                
@@ -230,8 +230,8 @@ namespace CapturasSS
                 // Swaps the old placement hours for the new ones in both totals. For example, with
                 // TMP_S_HRS 20, TMP_N_HRS 4 and 6 typed, the weekly total is 22. Empty or
                 // unparsable text counts as 0 hours.
-                textBoxHrsSem.Text = (Convert.ToInt32(TMP_S_HRS) - TMP_N_HRS + Hrs).ToString();
-                textBoxHrsTotal.Text = (Convert.ToInt32(TMP_T_HRS) - TMP_N_HRS + Hrs).ToString();
+                textBoxHrsSem.Text = (TMP_S_HRS - TMP_N_HRS + Hrs).ToString();
+                textBoxHrsTotal.Text = (TMP_T_HRS - TMP_N_HRS + Hrs).ToString();
             }
             private void dataGridViewLista_CellEndEdit(object sender, DataGridViewCellEventArgs e)
             {

@@ -27,7 +27,7 @@ namespace CapturasSS
             else dT = alumno_ConPlazaAsignadaTableAdapter.GetData(CLAVE_CICLO_ESCOLAR, PERIODO, CLAVE_UNICA_PRESELEC, (byte)ID_PLAZA_PRESELEC, T_PLAZA.Trim().ToUpper());
             DataTable documentosPendientes = null;
             List<object[]> plazasSinDocumentos = new List<object[]>();
-            string srif = "";
+            string clave_unica_anterior = "";
             int TMP_S_HRS = 0;
             int TMP_P_HRS = 0;
             int TMP_TOTAL_S_HRS = 0;
@@ -36,7 +36,7 @@ namespace CapturasSS
             for (int i = 0; i < dT.Rows.Count; i++)
             {
                 ID_PLAZAXPERIODO = dT.Rows[i]["id_plazaxperiodo"].ToString();
-                if (srif != dT.Rows[i]["clave_unica"].ToString())
+                if (clave_unica_anterior != dT.Rows[i]["clave_unica"].ToString())
                 {
                     // Filters the preloaded hours table instead of querying again. The key goes
                     // into the filter expression as raw text, so it has to be numeric for the
@@ -67,7 +67,7 @@ namespace CapturasSS
                                 TMP_P_HRS += Convert.ToInt32(oRows[z]["n_horas"].ToString());
                         }
                     }
-                    srif = dT.Rows[i]["clave_unica"].ToString();
+                    clave_unica_anterior = dT.Rows[i]["clave_unica"].ToString();
                     // The background flips once per student, not once per row. All the rows of one
                     // student share a shade, and the next student gets the other shade.
                     cambiaColorFondo = !cambiaColorFondo;
@@ -84,7 +84,7 @@ namespace CapturasSS
                 dataGridViewLista.Rows.Add();
                 // Rows are added in step with dT, so grid row i always matches data row i. That
                 // only holds because the grid was cleared at the start.
-                dataGridViewLista.Rows[i].Cells["numero"].Value = ((int)(i + 1)).ToString();
+                dataGridViewLista.Rows[i].Cells["numero"].Value = (i + 1).ToString();
                 dataGridViewLista.Rows[i].Cells["clave_unica"].Value = dT.Rows[i]["clave_unica"].ToString();
                 dataGridViewLista.Rows[i].Cells["Carrera"].Value = dT.Rows[i]["nombrecorto"].ToString();
                 dataGridViewLista.Rows[i].Cells["nombre_alumno"].Value = dT.Rows[i]["nombre_alumno"].ToString();
@@ -243,7 +243,7 @@ namespace CapturasSS
                                                       dataGridViewLista.Rows[i].Cells["clave_unica"].Value.ToString(),
                                                       dataGridViewLista.Rows[i].Cells["clave_carrera"].Value.ToString(),
                                                       CLAVE_CICLO_ESCOLAR, PERIODO,
-                                                      Convert.ToString(ID_DEPENDENCIA) }
+                                                      ID_DEPENDENCIA }
                                        .Concat(documentos_recibidos) // Rec
                                        .Concat(documentos_entregados) // Pre
                                        .Concat(new object[] { dataGridViewLista.Rows[i].Cells["id_tipo"].Value.ToString(),
@@ -301,7 +301,7 @@ namespace CapturasSS
                     if (dT.Rows[i]["TipoDocumento"].ToString() == "R")
                     {
                         // Each slot packs the name into the first 50 characters and the answer
-                        // into the next 50, for 100 characters in all. asignaCheck and aisgnaText
+                        // into the next 50, for 100 characters in all. asignaCheck and asignaText
                         // cut the string at that same 50-character boundary.
                         documentos_recibidos[j] = dT.Rows[i]["nombre_documento"].ToString().Trim().PadRight(50, ' ') +
                                                   dT.Rows[i]["Respuesta"].ToString().Trim().PadRight(50, ' ');
@@ -540,53 +540,53 @@ namespace CapturasSS
             asignaCheck(ref checkBoxEntregado01, historial["docPre_01"].ToString());
             // A delivered document gets both a check box and a text box. The check box shows the
             // name, and the text box shows the answer.
-            aisgnaText(ref textBoxEntregado01, historial["docPre_01"].ToString());
+            asignaText(ref textBoxEntregado01, historial["docPre_01"].ToString());
             asignaCheck(ref checkBoxEntregado02, historial["docPre_02"].ToString());
-            aisgnaText(ref textBoxEntregado02, historial["docPre_02"].ToString());
+            asignaText(ref textBoxEntregado02, historial["docPre_02"].ToString());
             asignaCheck(ref checkBoxEntregado03, historial["docPre_03"].ToString());
-            aisgnaText(ref textBoxEntregado03, historial["docPre_03"].ToString());
+            asignaText(ref textBoxEntregado03, historial["docPre_03"].ToString());
             asignaCheck(ref checkBoxEntregado04, historial["docPre_04"].ToString());
-            aisgnaText(ref textBoxEntregado04, historial["docPre_04"].ToString());
+            asignaText(ref textBoxEntregado04, historial["docPre_04"].ToString());
             asignaCheck(ref checkBoxEntregado05, historial["docPre_05"].ToString());
-            aisgnaText(ref textBoxEntregado05, historial["docPre_05"].ToString());
+            asignaText(ref textBoxEntregado05, historial["docPre_05"].ToString());
             asignaCheck(ref checkBoxEntregado06, historial["docPre_06"].ToString());
-            aisgnaText(ref textBoxEntregado06, historial["docPre_06"].ToString());
+            asignaText(ref textBoxEntregado06, historial["docPre_06"].ToString());
             asignaCheck(ref checkBoxEntregado07, historial["docPre_07"].ToString());
-            aisgnaText(ref textBoxEntregado07, historial["docPre_07"].ToString());
+            asignaText(ref textBoxEntregado07, historial["docPre_07"].ToString());
             asignaCheck(ref checkBoxEntregado08, historial["docPre_08"].ToString());
-            aisgnaText(ref textBoxEntregado08, historial["docPre_08"].ToString());
+            asignaText(ref textBoxEntregado08, historial["docPre_08"].ToString());
             asignaCheck(ref checkBoxEntregado09, historial["docPre_09"].ToString());
-            aisgnaText(ref textBoxEntregado09, historial["docPre_09"].ToString());
+            asignaText(ref textBoxEntregado09, historial["docPre_09"].ToString());
             asignaCheck(ref checkBoxEntregado10, historial["docPre_10"].ToString());
-            aisgnaText(ref textBoxEntregado10, historial["docPre_10"].ToString());
+            asignaText(ref textBoxEntregado10, historial["docPre_10"].ToString());
             asignaCheck(ref checkBoxEntregado11, historial["docPre_11"].ToString());
-            aisgnaText(ref textBoxEntregado11, historial["docPre_11"].ToString());
+            asignaText(ref textBoxEntregado11, historial["docPre_11"].ToString());
             asignaCheck(ref checkBoxEntregado12, historial["docPre_12"].ToString());
-            aisgnaText(ref textBoxEntregado12, historial["docPre_12"].ToString());
+            asignaText(ref textBoxEntregado12, historial["docPre_12"].ToString());
             asignaCheck(ref checkBoxEntregado13, historial["docPre_13"].ToString());
-            aisgnaText(ref textBoxEntregado13, historial["docPre_13"].ToString());
+            asignaText(ref textBoxEntregado13, historial["docPre_13"].ToString());
             asignaCheck(ref checkBoxEntregado14, historial["docPre_14"].ToString());
-            aisgnaText(ref textBoxEntregado14, historial["docPre_14"].ToString());
+            asignaText(ref textBoxEntregado14, historial["docPre_14"].ToString());
             asignaCheck(ref checkBoxEntregado15, historial["docPre_15"].ToString());
-            aisgnaText(ref textBoxEntregado15, historial["docPre_15"].ToString());
+            asignaText(ref textBoxEntregado15, historial["docPre_15"].ToString());
             asignaCheck(ref checkBoxEntregado16, historial["docPre_16"].ToString());
-            aisgnaText(ref textBoxEntregado16, historial["docPre_16"].ToString());
+            asignaText(ref textBoxEntregado16, historial["docPre_16"].ToString());
             asignaCheck(ref checkBoxEntregado17, historial["docPre_17"].ToString());
-            aisgnaText(ref textBoxEntregado17, historial["docPre_17"].ToString());
+            asignaText(ref textBoxEntregado17, historial["docPre_17"].ToString());
             asignaCheck(ref checkBoxEntregado18, historial["docPre_18"].ToString());
-            aisgnaText(ref textBoxEntregado18, historial["docPre_18"].ToString());
+            asignaText(ref textBoxEntregado18, historial["docPre_18"].ToString());
             asignaCheck(ref checkBoxEntregado19, historial["docPre_19"].ToString());
-            aisgnaText(ref textBoxEntregado19, historial["docPre_19"].ToString());
+            asignaText(ref textBoxEntregado19, historial["docPre_19"].ToString());
             asignaCheck(ref checkBoxEntregado20, historial["docPre_20"].ToString());
-            aisgnaText(ref textBoxEntregado20, historial["docPre_20"].ToString());
+            asignaText(ref textBoxEntregado20, historial["docPre_20"].ToString());
             asignaCheck(ref checkBoxEntregado21, historial["docPre_21"].ToString());
-            aisgnaText(ref textBoxEntregado21, historial["docPre_21"].ToString());
+            asignaText(ref textBoxEntregado21, historial["docPre_21"].ToString());
             asignaCheck(ref checkBoxEntregado22, historial["docPre_22"].ToString());
-            aisgnaText(ref textBoxEntregado22, historial["docPre_22"].ToString());
+            asignaText(ref textBoxEntregado22, historial["docPre_22"].ToString());
             asignaCheck(ref checkBoxEntregado23, historial["docPre_23"].ToString());
-            aisgnaText(ref textBoxEntregado23, historial["docPre_23"].ToString());
+            asignaText(ref textBoxEntregado23, historial["docPre_23"].ToString());
             asignaCheck(ref checkBoxEntregado24, historial["docPre_24"].ToString());
-            aisgnaText(ref textBoxEntregado24, historial["docPre_24"].ToString());
+            asignaText(ref textBoxEntregado24, historial["docPre_24"].ToString());
             CARGANDO_DOCUMENTOS = false;
         }
         /// <summary>
@@ -617,7 +617,7 @@ namespace CapturasSS
         /// </summary>
         /// <param name="text"></param>
         /// <param name="dato"></param>
-        private void aisgnaText(ref TextBox text, string dato)
+        private void asignaText(ref TextBox text, string dato)
         {
             if (dato.Trim() != "")
             {

@@ -51,7 +51,7 @@ namespace CapturasSS
                 consultaInstituciones(departamento, "%" + textBoxTitularAsesor.Text.Trim() + "%", CARRERAS.Rows[comboBoxCarrera.SelectedIndex]["clave_carrera"].ToString(), plazas, plan, tipo.Trim().ToUpper(), sArrayBusqueda, sArrayBusqueda2, sArrayBusqueda3, TIPO_INSTITUCION.Rows[comboBoxTipoInstitucion.SelectedIndex]["id_tipo_institucion"].ToString(),tipoOrden);
                 // With no match for ID_BUSCA_INSTITUCION, or outside form loading, the first row
                 // is selected.
-                int ultimoIndice = 0;
+                int ren_seleccionado = 0;
                 for (int i = 0; i < INSTITUCIONES.Rows.Count; i++)
                 {
                     // Grid row i mirrors INSTITUCIONES row i, which lets the selected grid index
@@ -61,7 +61,7 @@ namespace CapturasSS
                     {
                         if (INSTITUCIONES.Rows[i]["id_institucion"].ToString() == ID_BUSCA_INSTITUCION)
                         {
-                            ultimoIndice = i;
+                            ren_seleccionado = i;
                         }
                     }
                     dataGridViewINSTITUCIONES.Rows[i].Cells[0].Value = INSTITUCIONES.Rows[i]["nombre"].ToString();
@@ -72,8 +72,8 @@ namespace CapturasSS
                 textBoxCargoTitularDependencia.Text = "";
                 if (dataGridViewINSTITUCIONES.Rows.Count > 0)
                 {
-                    dataGridViewINSTITUCIONES.Rows[ultimoIndice].Selected = true;
-                    dataGridViewINSTITUCIONES.FirstDisplayedCell = dataGridViewINSTITUCIONES.Rows[ultimoIndice].Cells[0];
+                    dataGridViewINSTITUCIONES.Rows[ren_seleccionado].Selected = true;
+                    dataGridViewINSTITUCIONES.FirstDisplayedCell = dataGridViewINSTITUCIONES.Rows[ren_seleccionado].Cells[0];
                     textBoxTitularDependencia.Text = INSTITUCIONES.Rows[dataGridViewINSTITUCIONES.SelectedRows[0].Index]["TitularDependencia"].ToString();
                     textBoxCargoTitularDependencia.Text = INSTITUCIONES.Rows[dataGridViewINSTITUCIONES.SelectedRows[0].Index]["cargo_titular_dependencia"].ToString();
                 }

@@ -42,7 +42,7 @@ namespace CapturasSS
                     dataGridViewDEPARTAMENTOS_DETALLE.Rows.Add();  
                     if (CARGANDO_FORMULARIO && DEPARTAMENTOS_DETALLE.Rows[i]["Id_Plaza"].ToString() == ID_BUSCA_PLAZA)
                         ren_seleccionado = i;
-                    string estaus_plaza = DEPARTAMENTOS_DETALLE.Rows[i]["Estatus_Plaza"].ToString() == "0" ? "DESHABILITADA" : "HABILITADA";
+                    string estatus_plaza = DEPARTAMENTOS_DETALLE.Rows[i]["Estatus_Plaza"].ToString() == "0" ? "DESHABILITADA" : "HABILITADA";
                     dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[2].Style.ForeColor = DEPARTAMENTOS_DETALLE.Rows[i]["Estatus_Plaza"].ToString() == "0" ? Color.Red : Color.FromArgb(82, 99, 150);                    
                     dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[2].Style.SelectionBackColor = DEPARTAMENTOS_DETALLE.Rows[i]["Estatus_Plaza"].ToString() == "0" ? Color.Maroon : Color.FromArgb(124, 139, 184);
                     string opcion_plaza = DEPARTAMENTOS_DETALLE.Rows[i]["opcion_plaza"].ToString().Trim().ToUpper() == "" ? "SIN DEFINIR" : DEPARTAMENTOS_DETALLE.Rows[i]["opcion_plaza"].ToString().Trim().ToUpper() == "N" ? "SIN DEFINIR" :
@@ -52,7 +52,7 @@ namespace CapturasSS
                     
                     dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[0].Value = DEPARTAMENTOS_DETALLE.Rows[i]["Area_Donde_Realiza_Servicio"].ToString().Trim();
                     dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[1].Value = DEPARTAMENTOS_DETALLE.Rows[i]["AsesorPlaza"].ToString().Trim();
-                    dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[2].Value = estaus_plaza;
+                    dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[2].Value = estatus_plaza;
                     dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[3].Value = DEPARTAMENTOS_DETALLE.Rows[i]["Descripcion_Prioridad"].ToString().Trim();
                     dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[4].Value = DEPARTAMENTOS_DETALLE.Rows[i]["Total_plazas"].ToString();
                     dataGridViewDEPARTAMENTOS_DETALLE.Rows[i].Cells[5].Value = DEPARTAMENTOS_DETALLE.Rows[i]["nombrecorto"].ToString().Trim();
@@ -268,19 +268,19 @@ HAVING        ([Ssocial.CoordAreaDepto_1].Id_Dependencia = " + id_institucion + 
 
         private void textBoxInstitucion_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 cargaInstituciones();
         }
 
         private void textBoxDepartamento_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 cargaInstituciones();
         }
 
         private void textBoxTitularAsesor_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 cargaInstituciones();
         }
     }

@@ -163,13 +163,13 @@ namespace CapturasSS
             {
                 //*********************
                 //SE ELIMINó O ACTUALIZó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                preSeleccionaMateria_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), id_departamento.ToString(), id_plaza.ToString());
+                preSeleccionaRegistro_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), id_departamento.ToString(), id_plaza.ToString());
             }
             else if (accion_realizada == "ELIMINADA")
             {
                 //*********************
                 //SE ELIMINó O ACTUALIZó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                preSeleccionaMateria_AME("GUARDADO", id_tipo_institucion.ToString(), "", "", "");
+                preSeleccionaRegistro_AME("GUARDADO", id_tipo_institucion.ToString(), "", "", "");
             }
         }
 
@@ -212,7 +212,7 @@ namespace CapturasSS
 
                     //*********************
                     //SE AGREGó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                    preSeleccionaMateria_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
+                    preSeleccionaRegistro_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
                 }
                 else
                 {
@@ -251,7 +251,7 @@ namespace CapturasSS
 
                         //************************
                         //SE MODIFICó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                        preSeleccionaMateria_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
+                        preSeleccionaRegistro_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
                     }
                 }
             }
@@ -366,13 +366,13 @@ namespace CapturasSS
             {
                 //*********************
                 //SE ELIMINó O ACTUALIZó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                preSeleccionaMateria_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), id_departamento.ToString(), id_plaza.ToString());
+                preSeleccionaRegistro_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), id_departamento.ToString(), id_plaza.ToString());
             }
             else if(accion_realizada == "ELIMINADA")
             {
                 //*********************
                 //SE ELIMINó O ACTUALIZó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                preSeleccionaMateria_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), "", "");
+                preSeleccionaRegistro_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), "", "");
             }
 
         }
@@ -404,7 +404,7 @@ namespace CapturasSS
 
                         //************************
                         //SE MODIFICó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                        preSeleccionaMateria_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
+                        preSeleccionaRegistro_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
 
 
                     }
@@ -437,7 +437,7 @@ namespace CapturasSS
 
                     //************************
                     //SE AGREGó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                    preSeleccionaMateria_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
+                    preSeleccionaRegistro_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
                 }
             }
         }
@@ -490,14 +490,14 @@ namespace CapturasSS
             {
                 //*********************
                 //SE ELIMINó O ACTUALIZó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                preSeleccionaMateria_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), id_departamento.ToString(), id_plaza.ToString());
+                preSeleccionaRegistro_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), id_departamento.ToString(), id_plaza.ToString());
 
             }
             else if (accion_realizada == "ELIMINADA")
             {
                 //*********************
                 //SE ELIMINó O ACTUALIZó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                preSeleccionaMateria_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), id_departamento.ToString(), "");
+                preSeleccionaRegistro_AME("GUARDADO", id_tipo_institucion.ToString(), id_institucion.ToString(), id_departamento.ToString(), "");
             }
 
         }
@@ -530,7 +530,7 @@ namespace CapturasSS
 
                         //************************
                         //SE MODIFICó, MANDA LLAMAR AL MÉTODO QUE RECARGA LOS SELECTED ROWS
-                        preSeleccionaMateria_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
+                        preSeleccionaRegistro_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
                     }
                 }
             }
@@ -598,13 +598,13 @@ namespace CapturasSS
 
                         //***********************
                         //SE AGREGó, MANDA LLAMAR AL MÉTODO PARA RECARGAR LOS SELECTED ROWS
-                        preSeleccionaMateria_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
+                        preSeleccionaRegistro_AME(accion_realizada, id_tipo_institucion_AME, id_institucion_AME, id_departamento_AME, id_plaza_AME);
                     }
                 }
             }
         }
 
-        private void preSeleccionaMateria_AME(string accion_realizada, string id_tipo_institucion, string id_institucion, string id_departamento, string id_plaza)
+        private void preSeleccionaRegistro_AME(string accion_realizada, string id_tipo_institucion, string id_institucion, string id_departamento, string id_plaza)
         {
             // Only "GUARDADO" triggers a reload. Any other value returned by the dialog leaves the
             // grids as they are.
@@ -691,10 +691,10 @@ namespace CapturasSS
                 {
                     //*******************************
                     //CUENTA CUANTOS DEPARTAMENTOS QUEDAN EN LA INSTITUCION
-                    DataTable id2 = eliminaDepartamentoTableAdapter.GetData(id_tipo_institucion, id_institucion);
-                    if (id2.Rows.Count > 0)
+                    DataTable numero_departamentos_restantes = eliminaDepartamentoTableAdapter.GetData(id_tipo_institucion, id_institucion);
+                    if (numero_departamentos_restantes.Rows.Count > 0)
                     {
-                        if (id2.Rows[0]["n"].ToString() == "1")
+                        if (numero_departamentos_restantes.Rows[0]["n"].ToString() == "1")
                             caso = "I";
                     }
                 }

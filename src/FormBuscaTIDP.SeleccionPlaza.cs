@@ -320,9 +320,9 @@ namespace CapturasSS
                             // Seats can be over-assigned. Total 5 with 7 assigned gives -2, shown
                             // as 0: "Cupo: 05, Asig: 07 / Disponibles: 00". PadLeft only pads, so
                             // 120 stays "120".
-                            int DISPLIBLES = TOTAL - ASIGNADOS;
-                            if (DISPLIBLES < 0) DISPLIBLES = 0;
-                            string TEXTO = "Cupo: " + TOTAL.ToString().PadLeft(2, '0') + ", Asig: " + ASIGNADOS.ToString().PadLeft(2, '0') + "\r\nDisponibles: " + DISPLIBLES.ToString().PadLeft(2, '0');
+                            int DISPONIBLES = TOTAL - ASIGNADOS;
+                            if (DISPONIBLES < 0) DISPONIBLES = 0;
+                            string TEXTO = "Cupo: " + TOTAL.ToString().PadLeft(2, '0') + ", Asig: " + ASIGNADOS.ToString().PadLeft(2, '0') + "\r\nDisponibles: " + DISPONIBLES.ToString().PadLeft(2, '0');
                             // Once the count is shown the link is disabled, so the query doesn't
                             // run again for this selection.
                             linkLabelVerDisponibilidad.Enabled = false;
@@ -373,10 +373,10 @@ namespace CapturasSS
 
         private void linkLabelCargarVigencias_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Zero ticks is DateTime.MinValue and marks "not parsed". A typed 01/01/0001 can't be
+            // DateTime.MinValue marks "not parsed". A typed 01/01/0001 can't be
             // told apart from a failure.
-            DateTime INICIO = new DateTime(00);
-            DateTime TERMINA = new DateTime(00);
+            DateTime INICIO = DateTime.MinValue;
+            DateTime TERMINA = DateTime.MinValue;
             try
             {
                 // Parse follows the current culture, while the messages ask for dd/mm/aaaa.
@@ -384,7 +384,7 @@ namespace CapturasSS
             }
             catch
             {
-                INICIO = new DateTime(00);
+                INICIO = DateTime.MinValue;
             }
             try
             {
@@ -392,11 +392,11 @@ namespace CapturasSS
             }
             catch
             {
-                TERMINA = new DateTime(00);
+                TERMINA = DateTime.MinValue;
             }
             string ERROR = "";
-            if (INICIO == new DateTime(00)) ERROR = "* La Vigencia de Inicio no tiene el formato correcto (dd/mm/aaaa)~";
-            if (TERMINA == new DateTime(00)) ERROR += "* La Vigencia de Término no tiene el formato correcto (dd/mm/aaaa)~";
+            if (INICIO == DateTime.MinValue) ERROR = "* La Vigencia de Inicio no tiene el formato correcto (dd/mm/aaaa)~";
+            if (TERMINA == DateTime.MinValue) ERROR += "* La Vigencia de Término no tiene el formato correcto (dd/mm/aaaa)~";
             // Equal dates are rejected. When both dates fail, both are MinValue, so this message
             // is added too.
             if (INICIO >= TERMINA) ERROR += "* La Vigencia de Término debe ser mayor que la de Inicio";
@@ -428,9 +428,9 @@ namespace CapturasSS
 
         private bool caracteresFecha(Char tecla)
         {
-            // Returning true sets Handled and drops the key. Only digits, '/' and backspace (char
-            // 8) get through.
-            if (tecla != '0' && tecla != '1' && tecla != '2' && tecla != '3' && tecla != '4' && tecla != '5' && tecla != '6' && tecla != '7' && tecla != '8' && tecla != '9' && tecla != '/' && tecla != 8)
+            // Returning true sets Handled and drops the key. Only digits, '/' and backspace
+            // get through.
+            if (tecla != '0' && tecla != '1' && tecla != '2' && tecla != '3' && tecla != '4' && tecla != '5' && tecla != '6' && tecla != '7' && tecla != '8' && tecla != '9' && tecla != '/' && tecla != (char)Keys.Back)
             {
                 return true;
             }

@@ -488,15 +488,15 @@ namespace CapturasSS
                     // From August on the current period is S1 of ano-(ano+1); before August it is
                     // S2 of (ano-1)-ano. For example, March 2024 gives S2 "2023-2024", and
                     // September 2024 gives S1 "2024-2025".
-                    string periodo2 = (mes >= 8) ? "S1" : "S2";
-                    string ciclo2 = (periodo2 == "S1") ? ano.ToString() + "-" + (ano + 1).ToString() :
+                    string periodo_actual = (mes >= 8) ? "S1" : "S2";
+                    string ciclo_actual = (periodo_actual == "S1") ? ano.ToString() + "-" + (ano + 1).ToString() :
                                                                                 (ano - 1).ToString() + "-" + ano.ToString();
                     // If the current period isn't among the ten rows, the newest row (index 0) is
                     // selected.
                     int pos_c = 0;
                     for (int i = 0; i < CICLOS.Rows.Count; i++)
                     {
-                        if (CICLOS.Rows[i]["clave_ciclo_escolar"].ToString() == ciclo2 && CICLOS.Rows[i]["periodo"].ToString() == periodo2)
+                        if (CICLOS.Rows[i]["clave_ciclo_escolar"].ToString() == ciclo_actual && CICLOS.Rows[i]["periodo"].ToString() == periodo_actual)
                             pos_c = i;
                         // Items are added in CICLOS row order, so combo index i is CICLOS row i;
                         // comboBoxCicloEscolar_SelectedIndexChanged relies on this.
@@ -529,7 +529,7 @@ namespace CapturasSS
         private string descCiclo(string clave_ciclo_escolar, string periodo)
         {
             // An unrecognised period gives "" for both the label and the year.
-            string descCiclo = (periodo == "AN") ? "AÑO " :
+            string descripcion = (periodo == "AN") ? "AÑO " :
                 (periodo == "S1") ? "AGO-DIC " :
                 (periodo == "IV") ? "INVIERNO " :
                 (periodo == "S2") ? "ENE-JUN " :
@@ -538,9 +538,9 @@ namespace CapturasSS
             // AN, S1 and IV take the first year of the cycle key; S2 and VE take the second. For
             // example, "2023-2024" with S2 gives "ENE-JUN 2024" and with S1 gives "AGO-DIC 2023".
             // S2 and VE need a '-' in the key, or Split(...)[1] throws.
-            descCiclo += ((periodo == "AN") || (periodo == "S1") || (periodo == "IV")) ? clave_ciclo_escolar.Split('-')[0] :
+            descripcion += ((periodo == "AN") || (periodo == "S1") || (periodo == "IV")) ? clave_ciclo_escolar.Split('-')[0] :
                           ((periodo == "S2") || (periodo == "VE")) ? clave_ciclo_escolar.Split('-')[1] : "";
-            return descCiclo;
+            return descripcion;
         }
         private void configuraPanelesOpciones()
         {

@@ -20,7 +20,7 @@ namespace CapturasSS
             InitializeComponent();
             checkBoxDias = new CheckBox[] { checkBoxLunes, checkBoxMartes, checkBoxMiercoles, checkBoxJueves, checkBoxViernes, checkBoxSabado, checkBoxDomingo };
             // A text in this form's own shape checks its days (a range "X A Y" checks those between) and takes its two hours.
-            int[] dias = Enumerable.Range(0, 7).Where(i => horarioActual.Contains(checkBoxDias[i].Text)).ToArray();
+            int[] dias = Enumerable.Range(0, checkBoxDias.Length).Where(i => horarioActual.Contains(checkBoxDias[i].Text)).ToArray();
             bool rango = dias.Length == 2 && horarioActual.Contains(checkBoxDias[dias[0]].Text + " A " + checkBoxDias[dias[1]].Text);
             for (int i = 0; i < dias.Length; i++)
                 for (int d = dias[i]; d <= (rango ? dias[1] : dias[i]); d++) checkBoxDias[d].Checked = true;
@@ -34,7 +34,7 @@ namespace CapturasSS
 
         private void buttonAceptar_Click(object sender, EventArgs e)
         {
-            int[] dias = Enumerable.Range(0, 7).Where(i => checkBoxDias[i].Checked).ToArray();
+            int[] dias = Enumerable.Range(0, checkBoxDias.Length).Where(i => checkBoxDias[i].Checked).ToArray();
             if (dias.Length == 0)
             {
                 MessageBox.Show("Marca al menos un día", "ERROR DE CAPTURA", MessageBoxButtons.OK, MessageBoxIcon.Error);

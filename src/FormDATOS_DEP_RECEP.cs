@@ -50,9 +50,9 @@ namespace CapturasSS {
         /// time because a parameter can belong to only one command's collection.
         /// </summary>
         private void consultaDatos(ref DataTable consulta, string txt_consulta, params System.Data.SqlClient.SqlParameter[] parametros) {
-            System.Data.SqlClient.SqlDataAdapter con = new System.Data.SqlClient.SqlDataAdapter(txt_consulta, CADENA_CONEXION);
-            if(parametros != null) con.SelectCommand.Parameters.AddRange(parametros);
-            con.Fill(consulta);
+            System.Data.SqlClient.SqlDataAdapter adaptador = new System.Data.SqlClient.SqlDataAdapter(txt_consulta, CADENA_CONEXION);
+            if(parametros != null) adaptador.SelectCommand.Parameters.AddRange(parametros);
+            adaptador.Fill(consulta);
         }
 
         private void FormDATOS_DEP_RECEP_Load(object sender, EventArgs e) {

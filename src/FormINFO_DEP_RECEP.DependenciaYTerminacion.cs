@@ -19,10 +19,10 @@ namespace CapturasSS
         {
             buttonGuardar.Text = ("Guardar " + titulo).ToUpper();
 
-            Boolean x = (MODO == "M" ? false : true);
-            textBoxOBJETIVO.ReadOnly = x;
-            textBoxJUSTIFICACION.ReadOnly = x;
-            textBoxETAPAS_PREVISTAS_DESARROLLO.ReadOnly = x;
+            Boolean solo_lectura = (MODO == "M" ? false : true);
+            textBoxOBJETIVO.ReadOnly = solo_lectura;
+            textBoxJUSTIFICACION.ReadOnly = solo_lectura;
+            textBoxETAPAS_PREVISTAS_DESARROLLO.ReadOnly = solo_lectura;
 
             string s = (
                         " SELECT Objetivo_Programa, Justificacion, EtapasPrevistas_Desarrollo " +
@@ -45,10 +45,10 @@ namespace CapturasSS
         {
             buttonGuardar.Text = ("Guardar " + titulo).ToUpper();
 
-            Boolean x = (MODO == "M" ? false : true);
+            Boolean solo_lectura = (MODO == "M" ? false : true);
 
-            for (int meta_act = 1; meta_act <= 12; meta_act++)
-                obtenTextBox("A", meta_act).ReadOnly = obtenTextBox("M", meta_act).ReadOnly = x;
+            for (int num_mes = 1; num_mes <= 12; num_mes++)
+                obtenTextBox("A", num_mes).ReadOnly = obtenTextBox("M", num_mes).ReadOnly = solo_lectura;
 
 
             DataTable dt;
@@ -643,20 +643,20 @@ namespace CapturasSS
 
         private string ajustaValor(TextBox textbox)
         {
-            string Fecha = textbox.Text;
-            int Fecha_Maxlength = textbox.MaxLength;
+            string valor = textbox.Text;
+            int valor_Maxlength = textbox.MaxLength;
 
             //ajustar comilla sencilla doble para SQL    
             //ajustar maxlength, considerando comilla sencilla doble para SQL
-            Fecha = Fecha.Trim().Replace("'", "''");
-            if (Fecha.Length > Fecha_Maxlength)
+            valor = valor.Trim().Replace("'", "''");
+            if (valor.Length > valor_Maxlength)
             {
-                Fecha = Fecha.Substring(0, Fecha_Maxlength);
-                int count = Fecha.Count<char>(f => f == '\'');
+                valor = valor.Substring(0, valor_Maxlength);
+                int count = valor.Count<char>(f => f == '\'');
 
-                if (count % 2 != 0) Fecha = Fecha.Substring(0, Fecha_Maxlength - 1);
+                if (count % 2 != 0) valor = valor.Substring(0, valor_Maxlength - 1);
             }
-            return Fecha;
+            return valor;
         }
 
         private void buttonGuardarResumenFinal_Enter(object sender, EventArgs e)

@@ -46,11 +46,11 @@ namespace CapturasSS
 
         private string obtenRespuestaEncCal(string radiobutton)
         {
-            string[] array = new[] { "A", "B", "C", "D", "E" };
+            string[] letras = new[] { "A", "B", "C", "D", "E" };
 
-            for (int i = 0; i < array.Length; i++)
-                if (((RadioButton)this.Controls.Find(radiobutton + array[i], true)[0]).Checked)
-                    return array[i].ToLower();
+            for (int i = 0; i < letras.Length; i++)
+                if (((RadioButton)this.Controls.Find(radiobutton + letras[i], true)[0]).Checked)
+                    return letras[i].ToLower();
 
             return "a";
         }
@@ -58,11 +58,11 @@ namespace CapturasSS
         private string obtenRespuestaEncSat(string radiobutton)
         {
             string respuestas = "";
-            var array = new[] { "A", "B", "C", "D" };
+            var letras = new[] { "A", "B", "C", "D" };
 
-            for (int i = 0; i < array.Length; i++)
-                if (((CheckBox)this.Controls.Find(radiobutton + array[i], true)[0]).Checked)
-                    respuestas += array[i].ToLower();
+            for (int i = 0; i < letras.Length; i++)
+                if (((CheckBox)this.Controls.Find(radiobutton + letras[i], true)[0]).Checked)
+                    respuestas += letras[i].ToLower();
             if (respuestas == "") respuestas = "a";
 
             return respuestas;

@@ -95,7 +95,7 @@ namespace CapturasSS
         {
             // With a preset report the search panel is hidden, so each viewer moves up and grows
             // by 100 px: top 158 becomes 58, height 735 becomes 835.
-            int press = OPCION == "" ? 0: 100;
+            int desplazamiento = OPCION == "" ? 0: 100;
 
             buttonVerReporte.Visible = OPCION == "" ? true : false;
 
@@ -107,23 +107,23 @@ namespace CapturasSS
 
             // All viewers and the blank picture share one rectangle; verReporte makes one visible
             // and brings it to the front. The designer's 100x50 sizes are replaced here.
-            pictureBoxPantallaBlanca.Location = new System.Drawing.Point(31, 158-press);
-            pictureBoxPantallaBlanca.Size = new System.Drawing.Size(1140, 735 + press);
+            pictureBoxPantallaBlanca.Location = new System.Drawing.Point(31, 158-desplazamiento);
+            pictureBoxPantallaBlanca.Size = new System.Drawing.Size(1140, 735 + desplazamiento);
 
-            reportViewerSP2.Location = new System.Drawing.Point(31, 158-press);
-            reportViewerSP2.Size = new System.Drawing.Size(1140, 735 + press);
+            reportViewerSP2.Location = new System.Drawing.Point(31, 158-desplazamiento);
+            reportViewerSP2.Size = new System.Drawing.Size(1140, 735 + desplazamiento);
 
-            reportViewerFTDR.Location = new System.Drawing.Point(31, 158 - press);
-            reportViewerFTDR.Size = new System.Drawing.Size(1140, 735 + press);
+            reportViewerFTDR.Location = new System.Drawing.Point(31, 158 - desplazamiento);
+            reportViewerFTDR.Size = new System.Drawing.Size(1140, 735 + desplazamiento);
 
-            reportViewerRF.Location = new System.Drawing.Point(31, 158 - press);
-            reportViewerRF.Size = new System.Drawing.Size(1140, 735 + press);
+            reportViewerRF.Location = new System.Drawing.Point(31, 158 - desplazamiento);
+            reportViewerRF.Size = new System.Drawing.Size(1140, 735 + desplazamiento);
 
-            reportViewerEC.Location = new System.Drawing.Point(31, 158 - press);
-            reportViewerEC.Size = new System.Drawing.Size(1140, 735 + press);
+            reportViewerEC.Location = new System.Drawing.Point(31, 158 - desplazamiento);
+            reportViewerEC.Size = new System.Drawing.Size(1140, 735 + desplazamiento);
 
-            reportViewerES.Location = new System.Drawing.Point(31, 158 - press);
-            reportViewerES.Size = new System.Drawing.Size(1140, 735 + press);
+            reportViewerES.Location = new System.Drawing.Point(31, 158 - desplazamiento);
+            reportViewerES.Size = new System.Drawing.Size(1140, 735 + desplazamiento);
 
             // Centred on the viewer area in the normal layout: 471 + 260/2 = 601 = 31 + 1140/2,
             // and 455 + 140/2 = 525, close to 158 + 735/2.
@@ -539,7 +539,7 @@ namespace CapturasSS
         private void inicializaParametros()
         {
             P = 0;
-            for (int i = 0; i < 120; i++) PARAMETROS[i] = "";
+            for (int i = 0; i < PARAMETROS.Length; i++) PARAMETROS[i] = "";
         }
 
         private void comboBoxCarrera_SelectedIndexChanged(object sender, EventArgs e)
@@ -678,33 +678,33 @@ namespace CapturasSS
                     REPORTES_CONFIGURADOS += "1";
                 }
 
-                // Resets P to 0; the eight llenaOpcions calls below then take slots in sequence:
+                // Resets P to 0; the eight llenaOpciones calls below then take slots in sequence:
                 // 24+6+6+4+12+24+6+10 = 92, so the schedule starts at slot 92.
                 inicializaParametros();
 
                 //Beneficiarios
-                llenaOpcions(24, "Beneficiadas", "SSocial_TipoBeneficiados", "Alumnos_SS_Beneficiados", "Id_TipoBeneficiado", "Descripcion_TipoBeneficiado");
+                llenaOpciones(24, "Beneficiadas", "SSocial_TipoBeneficiados", "Alumnos_SS_Beneficiados", "Id_TipoBeneficiado", "Descripcion_TipoBeneficiado");
 
                 //Asentamientos
-                llenaOpcions(6, "Asentamientos", "SSocial_TipoAsentamiento", "Alumnos_SS_Asentamiento", "Id_TipoAsentamiento", "Descripcion_TipoAsentamiento");
+                llenaOpciones(6, "Asentamientos", "SSocial_TipoAsentamiento", "Alumnos_SS_Asentamiento", "Id_TipoAsentamiento", "Descripcion_TipoAsentamiento");
 
                 //Población 
-                llenaOpcions(6, "Poblacion", "SSocial_TipoPoblacion", "Alumnos_SS_Poblacion", "Id_TipoPoblacion", "Descripcion_TipoPoblacion");
+                llenaOpciones(6, "Poblacion", "SSocial_TipoPoblacion", "Alumnos_SS_Poblacion", "Id_TipoPoblacion", "Descripcion_TipoPoblacion");
 
                 //Atencion
-                llenaOpcions(4, "Atencion", "SSocial_TipoAtencion", "Alumnos_SS_Atencion", "Id_TipoAtencion", "Descripcion_TipoAtencion");
+                llenaOpciones(4, "Atencion", "SSocial_TipoAtencion", "Alumnos_SS_Atencion", "Id_TipoAtencion", "Descripcion_TipoAtencion");
 
                 //Area
-                llenaOpcions(12, "Area", "SSocial_TipoArea", "Alumnos_SS_Area", "Id_TipoArea", "Descripcion_TipoArea");
+                llenaOpciones(12, "Area", "SSocial_TipoArea", "Alumnos_SS_Area", "Id_TipoArea", "Descripcion_TipoArea");
 
                 //Orientacion
-                llenaOpcions(24, "Orientacion", "SSocial_TipoOrientacion", "Alumnos_SS_Orientacion", "Id_TipoOrientacion", "Descripcion_TipoOrientacion");
+                llenaOpciones(24, "Orientacion", "SSocial_TipoOrientacion", "Alumnos_SS_Orientacion", "Id_TipoOrientacion", "Descripcion_TipoOrientacion");
 
                 //Objetivo
-                llenaOpcions(6, "TipoPrograma", "SSocial_TipoPrograma", "Alumnos_SS_Programa", "Id_TipoPrograma", "Descripcion_TipoPrograma");
+                llenaOpciones(6, "TipoPrograma", "SSocial_TipoPrograma", "Alumnos_SS_Programa", "Id_TipoPrograma", "Descripcion_TipoPrograma");
 
                 //Suporte
-                llenaOpcions(10, "Apoyo", "SSocial_TipoApoyoPrestadores", "Alumnos_SS_Apoyo", "Id_TipoApoyo", "Descripcion_TipoApoyo");
+                llenaOpciones(10, "Apoyo", "SSocial_TipoApoyoPrestadores", "Alumnos_SS_Apoyo", "Id_TipoApoyo", "Descripcion_TipoApoyo");
 
 
                 // indice only moves forward, so the 24 lookups together make one pass over
@@ -754,7 +754,7 @@ namespace CapturasSS
                 // The adapter takes slots 0-91 in order, then the 12 "A" schedule texts (even
                 // slots 92-114), then the 12 "M" texts (odd slots 93-115), then the signer name
                 // and post in 116 and 117. The loop above writes A and M alternately per month,
-                // hence the interleaved indexes; changing any llenaOpcions size shifts every later
+                // hence the interleaved indexes; changing any llenaOpciones size shifts every later
                 // slot.
                 this.dependenciaReceptoraTableAdapter.Fill(this.escolarDataSet.DependenciaReceptora, PARAMETROS[0],
                         PARAMETROS[1], PARAMETROS[2], PARAMETROS[3], PARAMETROS[4], PARAMETROS[5], PARAMETROS[6], PARAMETROS[7], PARAMETROS[8], PARAMETROS[9], PARAMETROS[10],
@@ -995,7 +995,7 @@ namespace CapturasSS
         /// are dropped. Example: maximo 6 with 4 catalog rows, the second one chosen, gives "0…",
         /// "1…", "0…", "0…", " ", " ".
         /// </summary>
-        private void llenaOpcions(int maximo, string nombre_parametro, string nombre_catalogo, string nombre_detalle,
+        private void llenaOpciones(int maximo, string nombre_parametro, string nombre_catalogo, string nombre_detalle,
                                   string nombre_id, string nombre_descripcion)
         {
             System.Data.DataTable catalogo = new System.Data.DataTable();
